@@ -635,6 +635,44 @@ namespace Com.Callenia.Androidsvg {
 			internal static IntPtr java_class_handle;
 
 			static IntPtr id_ctor;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/callenia/androidsvg/SVG$Mask", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Mask); }
+			}
+
+			protected Mask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.Mask']/constructor[@name='SVG.Mask' and count(parameter)=0]"
+			[Register (".ctor", "()V", "")]
+			protected unsafe Mask () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				if (GetType () != typeof (Mask)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			}
 		}
 	}
 }

@@ -572,41 +572,36 @@ namespace Com.Callenia.Androidsvg
 			static IntPtr id_clip_Lcom_callenia_androidsvg_SVG_CSSClipRect_;
 			static IntPtr id_clipPath_Ljava_lang_String_;
 			static IntPtr id_clipRule_Lcom_callenia_androidsvg_SVG_Style_FillRule_;
-			static IntPtr id_color_Lcom_callenia_androidsvg_SVG_CSSColor_;
-			static IntPtr id_direction_I;
-			static IntPtr id_display_Ljava_lang_Boolean_;
-			static IntPtr id_fill_Lcom_callenia_androidsvg_SVG_SvgPaint_;
-			static IntPtr id_fillOpacity_Lcom_callenia_androidsvg_SVG_Length_;
-			static IntPtr id_fontFamily_Ljava_lang_String_;
-			static IntPtr id_fontSize_Ljava_lang_Float_;
-			static IntPtr id_fontWeight_I;
-			static IntPtr id_markerEnd_Ljava_lang_String_;
-			static IntPtr id_markerMid_Ljava_lang_String_;
-			static IntPtr id_markerStart_Ljava_lang_String_;
-			static IntPtr id_mask_Ljava_lang_String_;
-			static IntPtr id_opacity_Ljava_lang_Float_;
-			static IntPtr id_overflow_Ljava_lang_Boolean_;
-			static IntPtr id_solidColor_Lcom_callenia_androidsvg_SVG_SvgPaint_;
-			static IntPtr id_solidOpacity_Lcom_callenia_androidsvg_SVG_Length_;
-			static IntPtr id_specifiedFlags_J;
-			static IntPtr id_stopColor_Lcom_callenia_androidsvg_SVG_SvgPaint_;
-			static IntPtr id_stopOpacity_Lcom_callenia_androidsvg_SVG_Length_;
-			static IntPtr id_stroke_Lcom_callenia_androidsvg_SVG_SvgPaint_;
-			static IntPtr id_strokeDashArray_Ljava_util_List_;
-			static IntPtr id_strokeDashOffset_Lcom_callenia_androidsvg_SVG_Length_;
-			static IntPtr id_strokeLineCap_I;
-			static IntPtr id_strokeLineJoin_I;
-			static IntPtr id_strokeMiterLimit_Ljava_lang_Float_;
-			static IntPtr id_strokeOpacity_Lcom_callenia_androidsvg_SVG_Length_;
-			static IntPtr id_strokeWidth_Lcom_callenia_androidsvg_SVG_Length_;
-			static IntPtr id_viewportFill_Lcom_callenia_androidsvg_SVG_SvgPaint_;
-			static IntPtr id_viewportFillOpacity_Lcom_callenia_androidsvg_SVG_Length_;
-			static IntPtr id_visibility_Ljava_lang_Boolean_;
-			internal static new IntPtr class_ref {
-				get {
-					return JNIEnv.FindClass ("com/callenia/androidsvg/SVG$Style", ref java_class_handle);
-				}
-			}
+			static IntPtr color_jfieldId;
+			static IntPtr direction_jfieldId;
+			static IntPtr display_jfieldId;
+			static IntPtr fill_jfieldId;
+			static IntPtr fillOpacity_jfieldId;
+			static IntPtr fontFamily_jfieldId;
+			static IntPtr fontSize_jfieldId;
+			static IntPtr fontWeight_jfieldId;
+			static IntPtr markerEnd_jfieldId;
+			static IntPtr markerMid_jfieldId;
+			static IntPtr markerStart_jfieldId;
+			static IntPtr mask_jfieldId;
+			static IntPtr opacity_jfieldId;
+			static IntPtr overflow_jfieldId;
+			static IntPtr solidColor_jfieldId;
+			static IntPtr solidOpacity_jfieldId;
+			static IntPtr specifiedFlags_jfieldId;
+			static IntPtr stopColor_jfieldId;
+			static IntPtr stopOpacity_jfieldId;
+			static IntPtr stroke_jfieldId;
+			static IntPtr strokeDashArray_jfieldId;
+			static IntPtr strokeDashOffset_jfieldId;
+			static IntPtr strokeLineCap_jfieldId;
+			static IntPtr strokeLineJoin_jfieldId;
+			static IntPtr strokeMiterLimit_jfieldId;
+			static IntPtr strokeOpacity_jfieldId;
+			static IntPtr strokeWidth_jfieldId;
+			static IntPtr viewportFill_jfieldId;
+			static IntPtr viewportFillOpacity_jfieldId;
+			static IntPtr visibility_jfieldId;
 
 			internal static IntPtr java_class_handle;
 

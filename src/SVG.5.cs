@@ -590,13 +590,124 @@ namespace Com.Callenia.Androidsvg
 			static IntPtr id_getRequiredFormats;
 			static IntPtr id_setRequiredFormats_Ljava_util_Set_;
 
+			public virtual unsafe global::System.Collections.Generic.ICollection<string> RequiredFormats {
+				[global::Android.Runtime.Register ("getRequiredFormats", "()Ljava/util/Set;", "GetGetRequiredFormatsHandler")]
+				get {
+					if (id_getRequiredFormats == IntPtr.Zero)
+						id_getRequiredFormats = JNIEnv.GetMethodID (class_ref, "getRequiredFormats", "()Ljava/util/Set;");
+					if (((object) this).GetType () == ThresholdType)
+						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRequiredFormats), JniHandleOwnership.TransferLocalRef)!;
+					else
+						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRequiredFormats", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef)!;
+				}
+				[global::Android.Runtime.Register ("setRequiredFormats", "(Ljava/util/Set;)V", "GetSetRequiredFormats_Ljava_util_Set_Handler")]
+				set {
+					if (id_setRequiredFormats_Ljava_util_Set_ == IntPtr.Zero)
+						id_setRequiredFormats_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "setRequiredFormats", "(Ljava/util/Set;)V");
+					IntPtr native_value = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (value);
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (native_value);
+						if (((object) this).GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setRequiredFormats_Ljava_util_Set_, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRequiredFormats", "(Ljava/util/Set;)V"), __args);
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
+			}
+
 			static Delegate? cb_getSystemLanguage;
 			static Delegate? cb_setSystemLanguage_Ljava_util_Set_;
 			static IntPtr id_getSystemLanguage;
 			static IntPtr id_setSystemLanguage_Ljava_util_Set_;
 
+			static Delegate GetGetSystemLanguageHandler ()
+			{
+				if (cb_getSystemLanguage == null)
+					cb_getSystemLanguage = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSystemLanguage);
+				return cb_getSystemLanguage;
+			}
+
+			static IntPtr n_GetSystemLanguage (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Callenia.Androidsvg.SVG.SvgConditionalContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (__this.SystemLanguage);
+			}
+
+			static Delegate GetSetSystemLanguage_Ljava_util_Set_Handler ()
+			{
+				if (cb_setSystemLanguage_Ljava_util_Set_ == null)
+					cb_setSystemLanguage_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetSystemLanguage_Ljava_util_Set_);
+				return cb_setSystemLanguage_Ljava_util_Set_;
+			}
+
+			static void n_SetSystemLanguage_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Callenia.Androidsvg.SVG.SvgConditionalContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = global::Android.Runtime.JavaSet<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+				__this.SystemLanguage = p0;
+			}
+
+			public virtual unsafe global::System.Collections.Generic.ICollection<string> SystemLanguage {
+				[global::Android.Runtime.Register ("getSystemLanguage", "()Ljava/util/Set;", "GetGetSystemLanguageHandler")]
+				get {
+					if (id_getSystemLanguage == IntPtr.Zero)
+						id_getSystemLanguage = JNIEnv.GetMethodID (class_ref, "getSystemLanguage", "()Ljava/util/Set;");
+					if (((object) this).GetType () == ThresholdType)
+						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getSystemLanguage), JniHandleOwnership.TransferLocalRef)!;
+					else
+						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSystemLanguage", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef)!;
+				}
+				[global::Android.Runtime.Register ("setSystemLanguage", "(Ljava/util/Set;)V", "GetSetSystemLanguage_Ljava_util_Set_Handler")]
+				set {
+					if (id_setSystemLanguage_Ljava_util_Set_ == IntPtr.Zero)
+						id_setSystemLanguage_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "setSystemLanguage", "(Ljava/util/Set;)V");
+					IntPtr native_value = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (value);
+					try {
+						JValue* __args = stackalloc JValue [1];
+						__args [0] = new JValue (native_value);
+						if (((object) this).GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setSystemLanguage_Ljava_util_Set_, __args);
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSystemLanguage", "(Ljava/util/Set;)V"), __args);
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
+			}
+
 			static Delegate? cb_addChild_Lcom_callenia_androidsvg_SVG_SvgObject_;
 			static IntPtr id_addChild_Lcom_callenia_androidsvg_SVG_SvgObject_;
+
+			static Delegate GetAddChild_Lcom_callenia_androidsvg_SVG_SvgObject_Handler ()
+			{
+				if (cb_addChild_Lcom_callenia_androidsvg_SVG_SvgObject_ == null)
+					cb_addChild_Lcom_callenia_androidsvg_SVG_SvgObject_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddChild_Lcom_callenia_androidsvg_SVG_SvgObject_);
+				return cb_addChild_Lcom_callenia_androidsvg_SVG_SvgObject_;
+			}
+
+			static void n_AddChild_Lcom_callenia_androidsvg_SVG_SvgObject_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				var __this = global::Java.Lang.Object.GetObject<Com.Callenia.Androidsvg.SVG.SvgConditionalContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var p0 = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.SvgObject> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.AddChild (p0);
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/class[@name='SvgConditionalContainer']/method[@name='addChild' and count(parameter)=1 and parameter[1][@type='com.callenia.androidsvg.SVG.SvgObject']]"
+			[global::Android.Runtime.Register ("addChild", "(Lcom/callenia/androidsvg/SVG$SvgObject;)V", "GetAddChild_Lcom_callenia_androidsvg_SVG_SvgObject_Handler")]
+			public virtual unsafe void AddChild (global::Com.Callenia.Androidsvg.SVG.SvgObject p0)
+			{
+				if (id_addChild_Lcom_callenia_androidsvg_SVG_SvgObject_ == IntPtr.Zero)
+					id_addChild_Lcom_callenia_androidsvg_SVG_SvgObject_ = JNIEnv.GetMethodID (class_ref, "addChild", "(Lcom/callenia/androidsvg/SVG$SvgObject;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addChild_Lcom_callenia_androidsvg_SVG_SvgObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addChild", "(Lcom/callenia/androidsvg/SVG$SvgObject;)V"), __args);
+			}
 
 		}
 	}

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Callenia.Androidsvg {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']"
-	[global::Android.Runtime.Register ("com/callenia/androidsvg/SVG", DoNotGenerateAcw=true)]
 	public partial class SVG : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.PathInterface']"
 		[Register ("com/callenia/androidsvg/SVG$PathInterface", "", "Com.Callenia.Androidsvg.SVG/IPathInterfaceInvoker")]
@@ -155,8 +154,17 @@ namespace Com.Callenia.Androidsvg {
 			void SetTransform (global::Android.Graphics.Matrix p0);
 
 		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.TextRoot']"
+		[Register ("com/callenia/androidsvg/SVG$TextRoot", "", "Com.Callenia.Androidsvg.SVG/ITextRootInvoker")]
+		protected internal partial interface ITextRoot : IJavaObject, IDisposable {
+		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.NotDirectlyRendered']"
+		[Register ("com/callenia/androidsvg/SVG$NotDirectlyRendered", "", "Com.Callenia.Androidsvg.SVG/INotDirectlyRenderedInvoker")]
+		protected internal partial interface INotDirectlyRendered : IJavaObject, IDisposable {
+		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG.View']"
-		[global::Android.Runtime.Register ("com/callenia/androidsvg/SVG$View", DoNotGenerateAcw=true)]
 		protected internal partial class View : global::Com.Callenia.Androidsvg.SVG.SvgViewBoxContainer, global::Com.Callenia.Androidsvg.SVG.INotDirectlyRendered {
 
 			/// <summary>
