@@ -112,6 +112,8 @@ namespace AndroidSVG.Tests
 			Assert.Equal ("drawPath M10,10 L110,10 L110,30 L10,30 Z fill #000000 alpha=255", record[0]);
 			// 4 characters of 0.5em each at 20 units: 40 wide, centred on x=100.
 			Assert.Equal ("drawText \"abcd\" at 80,50 fill #000000 alpha=255 size=20", record[1]);
+			// The style attribute's em is of the inherited size too, not of the presentation attribute's.
+			Assert.EndsWith ("size=30", Render ("<svg width='100' height='100' font-size='10'><text y='50' font-size='2em' style='font-size:3em'>ab</text></svg>").Single ());
 		}
 
 		[Fact]
@@ -123,6 +125,11 @@ namespace AndroidSVG.Tests
 			Assert.StartsWith ("drawPath M8,8 L12,8 L12,12 L8,12 Z", record[1]);
 			Assert.StartsWith ("drawPath M50,7.17 L52.83,10 L50,12.83 L47.17,10 Z", record[2]);
 			Assert.StartsWith ("drawPath M52,48 L52,52 L48,52 L48,48 Z", record[3]);
+			// A marker inside the group that sets it inherits the marker property itself; orient takes an angle unit.
+			record = Render ("<svg width='100' height='100'><g marker-end='url(#a)'><marker id='a' markerWidth='4' markerHeight='4' orient='90deg'><path d='M0,0 L4,0 L4,2 Z'/></marker>"
+				+ "<path d='M10,10 L50,50' stroke='black'/></g></svg>");
+			Assert.Equal (3, record.Length);
+			Assert.Equal ("drawPath M50,50 L50,54 L48,54 Z fill #000000 alpha=255 clip=46,50,50,54", record[2]);
 		}
 
 		[Fact]
@@ -130,7 +137,8 @@ namespace AndroidSVG.Tests
 		{
 			string[] record = Render ("<svg width='100' height='100'><defs><clipPath id='c'><rect width='50' height='50'/></clipPath><rect id='r' width='10' height='10'/></defs>"
 				+ "<rect width='80' height='80' clip-path='url(#c)'/><use href='#r' x='70' y='70'/><g display='none'><rect width='1' height='1'/></g>"
-				+ "<switch><rect requiredExtensions='x' width='3' height='3'/><rect width='2' height='2' visibility='hidden'/><rect width='1' height='1'/></switch></svg>");
+				+ "<switch><rect requiredExtensions='x' width='3' height='3'/><rect width='2' height='2' visibility='hidden'/><rect width='1' height='1'/></switch>"
+				+ "<style>.h { display: none !important }</style><rect class='h' width='4' height='4'/><rect style='display: none !important' width='5' height='5'/><rect requiredExtensions='x' width='6' height='6'/></svg>");
 			Assert.Equal (new [] {
 				"drawPath M0,0 L80,0 L80,80 L0,80 Z fill #000000 alpha=255 clip=0,0,50,50",
 				"drawPath M70,70 L80,70 L80,80 L70,80 Z fill #000000 alpha=255",

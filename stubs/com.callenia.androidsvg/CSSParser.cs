@@ -175,7 +175,7 @@ namespace com.callenia.androidsvg
 					continue;
 				string value = declaration.Substring (colon + 1).Trim ();
 				if (value.EndsWith ("!important"))
-					value = value.Substring (0, value.Length - "!important".Length);
+					value = value.Substring (0, value.Length - "!important".Length).TrimEnd ();
 				SVGParser.processStyleProperty (style, declaration.Substring (0, colon).Trim (), value);
 			}
 			return style;

@@ -24,6 +24,7 @@ namespace com.callenia.androidsvg
 		RendererState state;
 		readonly Stack<RendererState> stateStack = new Stack<RendererState> ();
 		readonly HashSet<SVG.Use> usesInProgress = new HashSet<SVG.Use> ();
+		readonly HashSet<SVG.Marker> markersInProgress = new HashSet<SVG.Marker> ();
 
 		// canvas: where to draw; viewPort: the area of the canvas that the document fills; defaultDPI: the DPI at
 		// which absolute units (in, cm, mm, pt, pc) become pixels.
@@ -87,6 +88,8 @@ namespace com.callenia.androidsvg
 		void render (SVG.SvgObject obj)
 		{
 			if (obj is SVG.NotDirectlyRendered)
+				return;
+			if (obj is SVG.SvgConditional conditional && !passesConditions (conditional))
 				return;
 			statePush ();
 			checkXMLSpaceAttribute (obj);
@@ -163,7 +166,7 @@ namespace com.callenia.androidsvg
 				}
 		}
 
-		// The conditional attributes: requiredExtensions fails when given (no extension is supported); an empty
+		// The conditional attributes, in a <switch> or on any element: requiredExtensions fails when given (no extension is supported); an empty
 		// requiredFeatures, requiredFormats or requiredFonts fails, a non-empty one passes; systemLanguage passes
 		// when one of its languages is the current culture's language (English for the invariant culture).
 		static bool passesConditions (SVG.SvgConditional obj)
@@ -338,6 +341,8 @@ namespace com.callenia.androidsvg
 		// style comes from the marker's own ancestors, not from the path.
 		void renderMarker (SVG.Marker marker, MarkerVector position, float strokeWidth)
 		{
+			if (!markersInProgress.Add (marker))
+				return;
 			statePush ();
 			styleFromAncestors (marker);
 			updateStyleForElement (marker);
@@ -363,6 +368,7 @@ namespace com.callenia.androidsvg
 				renderChildren (marker);
 			}
 			statePop ();
+			markersInProgress.Remove (marker);
 		}
 
 		// ---- clip paths ----
@@ -622,8 +628,12 @@ namespace com.callenia.androidsvg
 		void updateStyleForElement (SVG.SvgElementBase obj)
 		{
 			state.style.resetNonInheritingProperties (obj.parent == null);
+			SVG.Length inheritedFontSize = state.style.fontSize;
 			if (obj.baseStyle != null)
 				updateStyle (obj.baseStyle);
+			// The style attribute's font size, like the base style's, is relative to the inherited one.
+			if (obj.style != null && (obj.style.specifiedFlags & SVG.SPECIFIED_FONT_SIZE) != 0)
+				state.style.fontSize = inheritedFontSize;
 			if (obj.style != null)
 				updateStyle (obj.style);
 			state.groupOpacity *= state.style.opacity ?? 1;

@@ -441,7 +441,7 @@ namespace com.callenia.androidsvg
 						throw new SVGParseException ("Invalid value for attribute markerUnits");
 					break;
 				case "orient":
-					marker.orient = value == "auto" ? (float?) null : parseFloat (value);
+					marker.orient = value == "auto" ? (float?) null : parseAngle (value);
 					break;
 				}
 				break;
@@ -593,6 +593,19 @@ namespace com.callenia.androidsvg
 			if (number == null || !scanner.empty ())
 				throw new SVGParseException ("Invalid float value: " + value);
 			return number.Value;
+		}
+
+		// An angle in degrees: a number with an optional deg, grad or rad unit.
+		static float parseAngle (string value)
+		{
+			var scanner = new Scanner (value.Trim ());
+			float? number = scanner.nextFloat ();
+			switch (number == null ? null : value.Trim ().Substring (scanner.position)) {
+			case "": case "deg": return number.Value;
+			case "grad": return number.Value * 0.9f;
+			case "rad": return number.Value * 180 / (float) Math.PI;
+			default: throw new SVGParseException ("Invalid angle value: " + value);
+			}
 		}
 
 		static SVG.Box parseViewBox (string value)
@@ -827,8 +840,12 @@ namespace com.callenia.androidsvg
 			style ??= new SVG.Style ();
 			foreach (string declaration in value.Split (';')) {
 				int colon = declaration.IndexOf (':');
-				if (colon > 0)
-					processStyleProperty (style, declaration.Substring (0, colon).Trim (), declaration.Substring (colon + 1).Trim ());
+				if (colon <= 0)
+					continue;
+				string propertyValue = declaration.Substring (colon + 1).Trim ();
+				if (propertyValue.EndsWith ("!important"))
+					propertyValue = propertyValue.Substring (0, propertyValue.Length - "!important".Length).TrimEnd ();
+				processStyleProperty (style, declaration.Substring (0, colon).Trim (), propertyValue);
 			}
 			return style;
 		}
