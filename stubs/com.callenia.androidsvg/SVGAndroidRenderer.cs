@@ -166,9 +166,10 @@ namespace com.callenia.androidsvg
 				}
 		}
 
-		// The conditional attributes, in a <switch> or on any element: requiredExtensions fails when given (no extension is supported); an empty
-		// requiredFeatures, requiredFormats or requiredFonts fails, a non-empty one passes; systemLanguage passes
-		// when one of its languages is the current culture's language (English for the invariant culture).
+		// The conditional attributes, in a <switch> or on any element: requiredExtensions fails when given (no
+		// extension is supported); an empty requiredFeatures, requiredFormats or requiredFonts fails, a non-empty one
+		// passes; systemLanguage passes when one of its languages is the current culture's language (English for the
+		// invariant culture).
 		static bool passesConditions (SVG.SvgConditional obj)
 		{
 			if (obj.getRequiredExtensions () != null)
