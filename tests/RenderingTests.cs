@@ -114,6 +114,9 @@ namespace AndroidSVG.Tests
 			Assert.Equal ("drawText \"abcd\" at 80,50 fill #000000 alpha=255 size=20", record[1]);
 			// The style attribute's em is of the inherited size too, not of the presentation attribute's.
 			Assert.EndsWith ("size=30", Render ("<svg width='100' height='100' font-size='10'><text y='50' font-size='2em' style='font-size:3em'>ab</text></svg>").Single ());
+			// Each tspan with its own x starts a text chunk, anchored by itself.
+			record = Render ("<svg width='100' height='100' font-size='10'><text x='50' text-anchor='middle'><tspan x='50' y='20'>abcd</tspan><tspan x='50' y='40'>ab</tspan></text></svg>");
+			Assert.Equal (new [] { "drawText \"abcd\" at 40,20 fill #000000 alpha=255 size=10", "drawText \"ab\" at 45,40 fill #000000 alpha=255 size=10" }, record);
 		}
 
 		[Fact]
@@ -143,6 +146,14 @@ namespace AndroidSVG.Tests
 				"drawPath M0,0 L80,0 L80,80 L0,80 Z fill #000000 alpha=255 clip=0,0,50,50",
 				"drawPath M70,70 L80,70 L80,80 L70,80 Z fill #000000 alpha=255",
 			}, record);
+			// A used <svg> keeps its own x and y; clip children take their own style (hidden ones and their font size);
+			// a nested <svg>'s clip-path is in the user space it stands in.
+			Assert.Equal ("drawPath M10,20 L15,20 L15,25 L10,25 Z fill #000000 alpha=255 clip=10,20,40,50",
+				Render ("<svg width='100' height='100'><defs><svg id='s' x='10' y='20' width='30' height='30'><rect width='5' height='5'/></svg></defs><use href='#s'/></svg>").Single ());
+			Assert.EndsWith ("clip=0,0,20,20", Render ("<svg width='100' height='100'><clipPath id='c'><rect width='20' height='20'/><rect x='50' y='50' width='20' height='20' display='none'/>"
+				+ "<rect x='60' y='60' width='20' height='20' visibility='hidden'/></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
+			Assert.EndsWith ("clip=10,10,50,50", Render ("<svg width='100' height='100'><clipPath id='c'><text x='10' y='50' font-size='40'>ab</text></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
+			Assert.EndsWith ("clip=0,0,100,20", Render ("<svg width='200' height='200'><clipPath id='c'><rect width='50%' height='20'/></clipPath><svg width='100' height='100' clip-path='url(#c)'><rect width='100' height='100'/></svg></svg>").Single ());
 		}
 	}
 }

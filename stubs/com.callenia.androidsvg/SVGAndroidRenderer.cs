@@ -116,10 +116,10 @@ namespace com.callenia.androidsvg
 		{
 			if (viewPort.width <= 0 || viewPort.height <= 0 || (viewBox != null && (viewBox.width <= 0 || viewBox.height <= 0)))
 				return;
-			state.viewPort = viewPort;
 			if (state.style.overflow == false)
 				canvas.ClipRect (viewPort.minX, viewPort.minY, viewPort.maxX (), viewPort.maxY ());
 			checkForClipPath (obj, viewPort);
+			state.viewPort = viewPort;
 			if (viewBox != null)
 				canvas.Concat (calculateViewBoxTransform (viewPort, viewBox, positioning));
 			else
@@ -212,7 +212,7 @@ namespace com.callenia.androidsvg
 						SVG.Box parent = getCurrentViewPortInUserUnits ();
 						Func<SVG.Length, SVG.Length, float, float> size = (a, b, whole) => a != null ? a.floatValue (this, whole) : b != null ? b.floatValue (this, whole) : whole;
 						SVG.Length ownWidth = (target as SVG.Svg)?.width, ownHeight = (target as SVG.Svg)?.height;
-						var viewPort = new SVG.Box (0, 0, size (obj.width, ownWidth, parent.width), size (obj.height, ownHeight, parent.height));
+						var viewPort = new SVG.Box ((target as SVG.Svg)?.x?.floatValueX (this) ?? 0, (target as SVG.Svg)?.y?.floatValueY (this) ?? 0, size (obj.width, ownWidth, parent.width), size (obj.height, ownHeight, parent.height));
 						renderViewport (container, viewPort, container.viewBox, container.preserveAspectRatio);
 					}
 					statePop ();
@@ -404,6 +404,12 @@ namespace com.callenia.androidsvg
 		{
 			Path path = null;
 			Matrix transform = null;
+			statePush ();
+			if (child is SVG.SvgElementBase element) {
+				styleFromAncestors (element);
+				updateStyleForElement (element);
+			}
+			bool shown = display () && visible ();
 			switch (child) {
 			case SVG.GraphicsElement shape:
 				SVG.PathDefinition definition = shapeToPath (shape);
@@ -427,7 +433,8 @@ namespace com.callenia.androidsvg
 				}
 				break;
 			}
-			if (path == null)
+			statePop ();
+			if (path == null || !shown)
 				return;
 			if (transform != null)
 				path.Transform (transform);
@@ -513,7 +520,7 @@ namespace com.callenia.androidsvg
 		// A tspan's x/y set the pen position, its dx/dy move it (for processors that have one).
 		void moveTextPosition (SVG.TSpan span, TextProcessor processor)
 		{
-			float? x = span.x?.Count > 0 ? span.x[0].floatValueX (this) : (float?) null;
+			float? x = span.x?.Count > 0 ? span.x[0].floatValueX (this) - anchorShift (span) : (float?) null;
 			float? y = span.y?.Count > 0 ? span.y[0].floatValueY (this) : (float?) null;
 			float dx = firstOf (span.dx, true), dy = firstOf (span.dy, false);
 			switch (processor) {
@@ -1159,9 +1166,15 @@ namespace com.callenia.androidsvg
 			{
 			}
 
+			bool chunkEnded;
+
+			// A tspan with its own x starts a new text chunk: the width stops there.
+			public override bool doTextContainer (SVG.TextContainer obj) => !(chunkEnded |= obj is SVG.TSpan span && span.x?.Count > 0);
+
 			public override void processText (string text)
 			{
-				x += outer.state.fillPaint.MeasureText (text);
+				if (!chunkEnded)
+					x += outer.state.fillPaint.MeasureText (text);
 			}
 		}
 
