@@ -115,7 +115,7 @@ namespace AndroidSVG.Tests
 			// The style attribute's em is of the inherited size too, not of the presentation attribute's.
 			Assert.EndsWith ("size=30", Render ("<svg width='100' height='100' font-size='10'><text y='50' font-size='2em' style='font-size:3em'>ab</text></svg>").Single ());
 			// Each tspan with its own x starts a text chunk, anchored by itself.
-			record = Render ("<svg width='100' height='100' font-size='10'><text x='50' text-anchor='middle'><tspan x='50' y='20'>abcd</tspan><tspan x='50' y='40'>ab</tspan></text></svg>");
+			record = Render ("<svg width='100' height='100' font-size='10'><text x='50' text-anchor='middle'><tspan x='50' y='20'>abcd</tspan>\n  <tspan x='50' y='40'>ab</tspan></text></svg>");
 			Assert.Equal (new [] { "drawText \"abcd\" at 40,20 fill #000000 alpha=255 size=10", "drawText \"ab\" at 45,40 fill #000000 alpha=255 size=10" }, record);
 		}
 

@@ -157,6 +157,8 @@ namespace com.callenia.androidsvg
 				parent.addChild (obj);
 				if (obj is SVG.TextChild textChild)
 					textChild.setTextRoot (currentTextRoot ());
+				if (obj is SVG.TSpan span && span.x?.Count > 0)
+					textPendingSpace = false;     // a new text chunk at its own x: the space before it is not drawn at its start
 			}
 			if (obj is SVG.Text) {
 				textAtStart = true;
