@@ -1,5 +1,6 @@
 // Loads the SVG file named on the command line, prints its size, view box and title, renders it onto a canvas of
-// the document's size and prints what the canvas recorded.
+// the document's size and prints what the canvas recorded. A file that cannot be read or parsed gives a one-line
+// error and exit code 1.
 using System;
 using System.IO;
 using Android.Graphics;
@@ -9,7 +10,14 @@ if (args.Length != 1) {
 	Console.Error.WriteLine ("usage: Example <file.svg>");
 	return 2;
 }
-SVG svg = SVG.GetFromString (File.ReadAllText (args[0]));
+SVG svg;
+try {
+	using var file = File.OpenRead (args[0]);
+	svg = SVG.GetFromInputStream (file);
+} catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is Java.Lang.Throwable) {
+	Console.Error.WriteLine ($"{args[0]}: {e.Message}");
+	return 1;
+}
 RectF viewBox = svg.DocumentViewBox;
 Console.WriteLine ($"width: {svg.DocumentWidth}");
 Console.WriteLine ($"height: {svg.DocumentHeight}");

@@ -82,6 +82,7 @@ namespace AndroidSVG.Tests
 			Assert.Equal (188.98f, svg.DocumentHeight, 2);    // 50mm
 			var viewBox = svg.DocumentViewBox;
 			Assert.Equal ((0f, 0f, 200f, 100f), (viewBox.Left, viewBox.Top, viewBox.Right, viewBox.Bottom));
+			Assert.Single (new HashSet<Android.Graphics.RectF> { viewBox, viewBox });
 			Assert.Equal (2f, svg.DocumentAspectRatio, 3);
 			Assert.Equal ("xMinYMax slice", svg.DocumentPreserveAspectRatio.ToString ());
 			Assert.Equal ("Two views", svg.DocumentTitle);
@@ -105,6 +106,8 @@ namespace AndroidSVG.Tests
 			AssertFacts (SVG.GetFromResource (resources, 7));
 			Assert.False (string.IsNullOrEmpty (SVG.Version));
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => SVG.GetFromResource (resources, 8));
+			// An asset path stays inside the asset directory.
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => SVG.GetFromAsset (new AssetManager (Path.Combine (DataDir, "assets")), "../document.svg"));
 		}
 
 		[Fact]

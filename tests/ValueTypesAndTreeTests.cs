@@ -147,6 +147,14 @@ namespace AndroidSVG.Tests
 				Assert.Equal (2f * 96 / 25.4f, rect.Style.StrokeWidth.FloatValue (), 3);
 				Assert.NotNull (group.Transform);
 				Assert.Equal (new[] { "f1", "f2" }, group.RequiredFeatures.OrderBy (f => f));
+				// A set or array read from the Java side and handed back stays the Java object, not a copy.
+				var features = group.RequiredFeatures;
+				group.RequiredFeatures = features;
+				features.Add ("f3");
+				Assert.Contains ("f3", group.RequiredFeatures);
+				style.StrokeDashArray = new[] { new Length (1), new Length (2) };
+				style.StrokeDashArray [0] = new Length (7);
+				Assert.Equal (7f, style.StrokeDashArray [0].FloatValue ());
 				Assert.Equal ("ext", group.RequiredExtensions);
 				Assert.Same (CurrentColor.Instance, CurrentColor.Instance);
 

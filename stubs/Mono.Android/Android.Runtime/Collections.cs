@@ -115,7 +115,7 @@ namespace Android.Runtime
 			handle == IntPtr.Zero ? null : new JavaSet<T> (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (ICollection<T>? items) =>
-			items == null ? IntPtr.Zero : JNIEnv.NewRef (new HashSet<object?> (items.Select (i => JNIEnv.JavaValue (i))));
+			items == null ? IntPtr.Zero : items is IJavaObject peer ? JNIEnv.ToLocalJniHandle (peer) : JNIEnv.NewRef (new HashSet<object?> (items.Select (i => JNIEnv.JavaValue (i))));
 
 		object? Invoke (string name, params object? [] args) => Items.GetType ().GetMethod (name)!.Invoke (Items, args);
 
@@ -151,7 +151,7 @@ namespace Android.Runtime
 	public static class JavaArray<T>
 	{
 		public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
-			(T []?) JNIEnv.GetArray (handle, transfer, typeof (T));
+			JavaList<T>.FromJniHandle (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (IList<T>? value) => JavaList.ToHandle (value);
 	}

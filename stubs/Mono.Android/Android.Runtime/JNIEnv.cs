@@ -349,6 +349,14 @@ namespace Android.Runtime
 			}
 		}
 
+		internal static void UnregisterPeer (object javaObject, IJavaObject peer)
+		{
+			lock (gate) {
+				if (peers.TryGetValue (javaObject, out var existing) && existing == peer)
+					peers.Remove (javaObject);
+			}
+		}
+
 		internal static object Peer (object javaObject, Type type)
 		{
 			if (javaObject is IJavaObject self)

@@ -62,8 +62,10 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing)
 		{
-			if (handle != IntPtr.Zero)
+			if (handle != IntPtr.Zero) {
+				JNIEnv.UnregisterPeer (JNIEnv.Deref (handle)!, this);
 				JNIEnv.DeleteGlobalRef (handle);
+			}
 			handle = IntPtr.Zero;
 		}
 
@@ -82,10 +84,16 @@ namespace Java.Lang
 		{
 			if (obj is not IJavaObject other || handle == IntPtr.Zero || other.Handle == IntPtr.Zero)
 				return ReferenceEquals (this, obj);
-			return Equals (JNIEnv.Deref (handle), JNIEnv.Deref (other.Handle));
+			// An object that is its own Java-side object is equal to itself alone.
+			var javaObject = JNIEnv.Deref (handle);
+			return javaObject == this ? ReferenceEquals (this, obj) : Equals (javaObject, JNIEnv.Deref (other.Handle));
 		}
 
-		public override int GetHashCode () => handle == IntPtr.Zero ? 0 : JNIEnv.Deref (handle)!.GetHashCode ();
+		public override int GetHashCode ()
+		{
+			var javaObject = handle == IntPtr.Zero ? null : JNIEnv.Deref (handle);
+			return javaObject == null ? 0 : javaObject == this ? base.GetHashCode () : javaObject.GetHashCode ();
+		}
 	}
 
 	[Register ("java/lang/Cloneable", "", "")]

@@ -15,11 +15,13 @@ namespace Android.Content.Res
 
 		public string Directory { get; }
 
-		// Opens an asset by its path inside the asset directory; a missing asset fails like Android's (FileNotFound).
+		// Opens an asset by its path inside the asset directory; a missing asset, or a path that leads out of the
+		// directory, fails like Android's (FileNotFound).
 		public Stream Open (string fileName)
 		{
-			var path = Path.Combine (Directory, fileName ?? "");
-			if (fileName == null || !File.Exists (path))
+			var root = Path.GetFullPath (Directory);
+			var path = Path.GetFullPath (Path.Combine (root, fileName ?? ""));
+			if (fileName == null || !path.StartsWith (Path.TrimEndingDirectorySeparator (root) + Path.DirectorySeparatorChar) || !File.Exists (path))
 				throw new FileNotFoundException (fileName, fileName);
 			return File.OpenRead (path);
 		}
