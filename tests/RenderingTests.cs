@@ -115,8 +115,8 @@ namespace AndroidSVG.Tests
 			// The style attribute's em is of the inherited size too, not of the presentation attribute's.
 			Assert.EndsWith ("size=30", Render ("<svg width='100' height='100' font-size='10'><text y='50' font-size='2em' style='font-size:3em'>ab</text></svg>").Single ());
 			// Each tspan with its own x starts a text chunk, anchored by itself.
-			record = Render ("<svg width='100' height='100' font-size='10'><text x='50' text-anchor='middle'><tspan x='50' y='20'>abcd</tspan>\n  <tspan x='50' y='40'>ab</tspan></text></svg>");
-			Assert.Equal (new [] { "drawText \"abcd\" at 40,20 fill #000000 alpha=255 size=10", "drawText \"ab\" at 45,40 fill #000000 alpha=255 size=10" }, record);
+			record = Render ("<svg width='100' height='100' font-size='10'><text x='50' text-anchor='middle'><tspan x='50' y='20'>abcd</tspan>\n  <tspan x='50' y='40'>ab</tspan>cd</text></svg>");
+			Assert.Equal (new [] { "drawText \"abcd\" at 40,20", "drawText \"ab\" at 40,40", "drawText \"cd\" at 50,40" }, record.Select (line => line.Substring (0, line.IndexOf (" fill"))));
 		}
 
 		[Fact]
@@ -133,6 +133,9 @@ namespace AndroidSVG.Tests
 				+ "<path d='M10,10 L50,50' stroke='black'/></g></svg>");
 			Assert.Equal (3, record.Length);
 			Assert.Equal ("drawPath M50,50 L50,54 L48,54 Z fill #000000 alpha=255 clip=46,50,50,54", record[2]);
+			// An arc that ends where it starts is left out, and so is its vertex.
+			const string Arrow = "<svg width='100' height='100'><marker id='m' markerWidth='2' markerHeight='2' refY='1' orient='auto'><path d='M0,0 L2,1 L0,2 Z'/></marker><path fill='none' stroke='black' marker-mid='url(#m)' marker-end='url(#m)' d='M10 10 L10 50";
+			Assert.Equal (Render (Arrow + "'/></svg>"), Render (Arrow + " A5 5 0 0 1 10 50'/></svg>"));
 		}
 
 		[Fact]
@@ -152,7 +155,10 @@ namespace AndroidSVG.Tests
 				Render ("<svg width='100' height='100'><defs><svg id='s' x='10' y='20' width='30' height='30'><rect width='5' height='5'/></svg></defs><use href='#s'/></svg>").Single ());
 			Assert.EndsWith ("clip=0,0,20,20", Render ("<svg width='100' height='100'><clipPath id='c'><rect width='20' height='20'/><rect x='50' y='50' width='20' height='20' display='none'/>"
 				+ "<rect x='60' y='60' width='20' height='20' visibility='hidden'/></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
-			Assert.EndsWith ("clip=10,10,50,50", Render ("<svg width='100' height='100'><clipPath id='c'><text x='10' y='50' font-size='40'>ab</text></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
+			Assert.EndsWith ("clip=30,10,70,50", Render ("<svg width='100' height='100'><clipPath id='c'><text x='50' y='50' font-size='40' text-anchor='middle'>ab</text></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
+			// A curve's bounding box is the curve's own, not its control points'.
+			Assert.EndsWith ("clip=0,25,100,50", Render ("<svg width='100' height='100'><clipPath id='c' clipPathUnits='objectBoundingBox'><rect y='0.5' width='1' height='0.5'/></clipPath>"
+				+ "<path d='M0 50 Q 50 -50 100 50 Z' clip-path='url(#c)'/></svg>").Single ());
 			Assert.EndsWith ("clip=0,0,100,20", Render ("<svg width='200' height='200'><clipPath id='c'><rect width='50%' height='20'/></clipPath><svg width='100' height='100' clip-path='url(#c)'><rect width='100' height='100'/></svg></svg>").Single ());
 		}
 	}

@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using Android.Graphics;
 
@@ -235,9 +236,9 @@ namespace com.callenia.androidsvg
 			if (definition == null || definition.isEmpty ())
 				return;
 			Path path = new PathConverter (this, definition).getPath ();
-			var bounds = new RectF ();
-			path.ComputeBounds (bounds, true);
-			obj.boundingBox = new SVG.Box (bounds.Left, bounds.Top, bounds.Width (), bounds.Height ());
+			var bounds = new BoundsCollector ();
+			definition.enumeratePath (bounds);
+			obj.boundingBox = bounds.box;
 			checkForClipPath (obj, obj.boundingBox);
 			path.SetFillType (state.style.fillRule == SVG.Style.FillRule.EvenOdd ? Path.FillType.EvenOdd : Path.FillType.Winding);
 			if (state.hasFill && !(obj is SVG.Line))
@@ -418,7 +419,7 @@ namespace com.callenia.androidsvg
 				transform = shape.transform;
 				break;
 			case SVG.Text text:
-				var toPath = new PlainTextToPath (this, firstOf (text.x, true), firstOf (text.y, false), new Path ());
+				var toPath = new PlainTextToPath (this, firstOf (text.x, true) + firstOf (text.dx, true) - anchorShift (text), firstOf (text.y, false) + firstOf (text.dy, false), new Path ());
 				enumerateTextSpans (text, toPath);
 				path = toPath.textAsPath;
 				transform = text.transform;
@@ -468,6 +469,22 @@ namespace com.callenia.androidsvg
 				return 0;
 			var width = new TextWidthCalculator (this);
 			enumerateTextSpans (obj, width);
+			// A tspan's chunk goes on after it, through the text that follows it in its ancestors (each in its
+			// parent's state, which the stack holds), up to the next tspan with its own x.
+			RendererState own = state;
+			RendererState[] outer = stateStack.ToArray ();
+			int level = 0;
+			for (SVG.SvgObject child = obj; obj is SVG.TSpan && child is SVG.TextChild && child.parent is SVG.TextContainer parent && level < outer.Length; child = parent, level++) {
+				state = outer[level];
+				List<SVG.SvgObject> siblings = parent.getChildren ();
+				for (int i = siblings.IndexOf (child) + 1; i < siblings.Count; i++) {
+					if (siblings[i] is SVG.TextSequence sequence)
+						width.processText (sequence.text);
+					else if (siblings[i] is SVG.TextContainer container && width.doTextContainer (container))
+						processTextChild (container, width);
+				}
+			}
+			state = own;
 			return anchor == SVG.Style.TextAnchor.Middle ? width.x / 2 : width.x;
 		}
 
@@ -841,6 +858,68 @@ namespace com.callenia.androidsvg
 			return curves;
 		}
 
+		// The tight bounds of path commands: end points and the extremes of curves, not their control points.
+		class BoundsCollector : SVG.PathInterface
+		{
+			public SVG.Box box;
+			float startX, startY, lastX, lastY;
+
+			void add (float x, float y)
+			{
+				if (box == null)
+					box = new SVG.Box (x, y, 0, 0);
+				else
+					box.union (new SVG.Box (x, y, 0, 0));
+			}
+
+			// The parameters in (0, 1) where a + b t + c t^2 is zero.
+			static IEnumerable<double> roots (double a, double b, double c)
+			{
+				if (Math.Abs (c) < 1e-12) {
+					if (Math.Abs (b) > 1e-12) yield return -a / b;
+					yield break;
+				}
+				double d = b * b - 4 * a * c;
+				if (d < 0) yield break;
+				yield return (-b + Math.Sqrt (d)) / (2 * c);
+				yield return (-b - Math.Sqrt (d)) / (2 * c);
+			}
+
+			public void moveTo (float x, float y) { add (x, y); startX = lastX = x; startY = lastY = y; }
+			public void lineTo (float x, float y) { add (x, y); lastX = x; lastY = y; }
+			public void quadTo (float x1, float y1, float x2, float y2)
+			{
+				float x0 = lastX, y0 = lastY;
+				foreach (double t in roots (x1 - x0, x0 - 2 * x1 + x2, 0).Concat (roots (y1 - y0, y0 - 2 * y1 + y2, 0)))
+					if (t > 0 && t < 1) {
+						double u = 1 - t;
+						add ((float) (u * u * x0 + 2 * u * t * x1 + t * t * x2), (float) (u * u * y0 + 2 * u * t * y1 + t * t * y2));
+					}
+				lineTo (x2, y2);
+			}
+			public void cubicTo (float x1, float y1, float x2, float y2, float x3, float y3)
+			{
+				float x0 = lastX, y0 = lastY;
+				// The derivative / 3: (p1 - p0) + 2 (p0 - 2 p1 + p2) t + (p3 - 3 p2 + 3 p1 - p0) t^2.
+				foreach (double t in roots (x1 - x0, 2 * (x0 - 2 * x1 + x2), x3 - 3 * x2 + 3 * x1 - x0).Concat (roots (y1 - y0, 2 * (y0 - 2 * y1 + y2), y3 - 3 * y2 + 3 * y1 - y0)))
+					if (t > 0 && t < 1) {
+						double u = 1 - t;
+						add ((float) (u * u * u * x0 + 3 * u * u * t * x1 + 3 * u * t * t * x2 + t * t * t * x3), (float) (u * u * u * y0 + 3 * u * u * t * y1 + 3 * u * t * t * y2 + t * t * t * y3));
+					}
+				lineTo (x3, y3);
+			}
+			public void arcTo (float rx, float ry, float angle, bool largeArcFlag, bool sweepFlag, float x, float y)
+			{
+				List<float[]> curves = arcToCubics (lastX, lastY, rx, ry, angle, largeArcFlag, sweepFlag, x, y);
+				if (curves == null)
+					lineTo (x, y);
+				else
+					foreach (float[] c in curves)
+						cubicTo (c[0], c[1], c[2], c[3], c[4], c[5]);
+			}
+			public void close () { lastX = startX; lastY = startY; }
+		}
+
 		// ---- inner classes ----
 
 		// Builds an Android Path from path commands (arcs become cubic Béziers).
@@ -955,10 +1034,12 @@ namespace com.callenia.androidsvg
 			public virtual void arcTo (float rx, float ry, float angle, bool largeArcFlag, bool sweepFlag, float x, float y)
 			{
 				List<float[]> curves = arcToCubics (lastX, lastY, rx, ry, angle, largeArcFlag, sweepFlag, x, y);
-				if (curves == null || curves.Count == 0) {
+				if (curves == null) {
 					lineTo (x, y);
 					return;
 				}
+				if (curves.Count == 0)
+					return;
 				float[] first = curves[0], last = curves[curves.Count - 1];
 				float fromX = curves.Count > 1 ? curves[curves.Count - 2][4] : lastX, fromY = curves.Count > 1 ? curves[curves.Count - 2][5] : lastY;
 				float ex = last[4] - last[2], ey = last[5] - last[3];
