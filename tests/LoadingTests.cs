@@ -39,6 +39,16 @@ namespace AndroidSVG.Tests
 				Assert.Equal (-1, Argb (last.Style.Fill));
 				Assert.True (HasCSSRules);
 				Assert.Equal (4, CSSRules.Count);
+
+				// Rules added later take their place by specificity: a type rule does not beat the earlier id rule.
+				IntPtr parserClass = JNIEnv.FindClass ("com/callenia/androidsvg/CSSParser");
+				IntPtr init = JNIEnv.GetMethodID (parserClass, "<init>", "()V");
+				IntPtr parser = JNIEnv.StartCreateInstance (parserClass, init);
+				JNIEnv.FinishCreateInstance (parser, parserClass, init);
+				IntPtr rules = JNIEnv.CallObjectMethod (parser, JNIEnv.GetMethodID (parserClass, "parse", "(Ljava/lang/String;)Lcom/callenia/androidsvg/CSSParser$Ruleset;"), new JValue (JNIEnv.NewString ("rect { stroke: navy }")));
+				AddCSSRules (Java.Lang.Object.GetObject<CSSParser.Ruleset> (rules, JniHandleOwnership.TransferLocalRef));
+				Assert.Equal (unchecked ((int) 0xff000080), Argb (a.BaseStyle.Stroke));
+				Assert.Equal (unchecked ((int) 0xff00ff00), Argb (last.BaseStyle.Stroke));
 			}
 
 			public void CheckLookups ()

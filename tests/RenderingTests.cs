@@ -90,6 +90,9 @@ namespace AndroidSVG.Tests
 		{
 			string line = Render ("<svg width='100' height='100'><g transform='translate(10,20) scale(2)' opacity='0.5'><rect width='5' height='5' fill='#00ff00' stroke='black'/></g></svg>")[1];
 			Assert.Equal ("drawPath M10,20 L20,20 L20,30 L10,30 Z stroke #000000 alpha=128 width=2", line);
+			// A paint server's currentColor is its own color; a gradient without stops paints none, not the fallback.
+			Assert.Equal (new [] { "drawPath M0,0 L10,0 L10,10 L0,10 Z fill #FF0000 alpha=255" }, Render ("<svg width='100' height='100'><defs><linearGradient id='g' color='red'><stop stop-color='currentColor'/></linearGradient>"
+				+ "<linearGradient id='empty'/></defs><g color='blue'><rect fill='url(#g)' width='10' height='10'/><rect fill='url(#empty) red' width='5' height='5'/></g></svg>"));
 		}
 
 		[Fact]

@@ -259,13 +259,13 @@ namespace com.callenia.androidsvg
 			return !cssRules.isEmpty ();
 		}
 
-		// Keeps the rules and applies them to the document's elements at once (into each element's baseStyle,
-		// above its presentation attributes and below its style attribute).
+		// Keeps the rules and applies all the document's rules, in order of specificity, to its elements at once
+		// (into each element's baseStyle, above its presentation attributes and below its style attribute).
 		protected internal virtual void addCSSRules (CSSParser.Ruleset ruleset)
 		{
 			cssRules.addAll (ruleset);
 			if (rootElement != null)
-				CSSParser.applyRules (ruleset, descendants (rootElement));
+				CSSParser.applyRules (cssRules, descendants (rootElement));
 		}
 
 		// em and ex are taken at the default font size, 12pt (a sixth of an inch), with ex half an em.

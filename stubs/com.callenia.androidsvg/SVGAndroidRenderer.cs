@@ -761,8 +761,11 @@ namespace com.callenia.androidsvg
 			case SVG.CurrentColor _:
 				return s.style.color?.Current ?? SVG.Colour.BLACK.Current;
 			case SVG.PaintReference reference:
-				int? server = document == null || depth > 8 ? null : paintServerColour (s, document.resolveForRendering (reference.href), depth);
-				return server ?? resolvePaint (s, reference.fallback, depth + 1);
+				// The fallback is for a reference that is missing or not a paint server; a server without a colour paints none.
+				SVG.SvgObject server = document == null || depth > 8 ? null : document.resolveForRendering (reference.href);
+				if (server is SVG.GradientElement || server is SVG.SolidColor)
+					return paintServerColour (s, server, depth);
+				return resolvePaint (s, reference.fallback, depth + 1);
 			}
 			return null;
 		}
@@ -771,16 +774,27 @@ namespace com.callenia.androidsvg
 		{
 			switch (server) {
 			case SVG.SolidColor solid:
-				return withOpacity (resolvePaint (s, styleValue (solid, SVG.SPECIFIED_SOLID_COLOR, st => st.solidColor) ?? SVG.Colour.BLACK, depth + 1),
+				return withOpacity (resolvePaint (s, ownColour (solid, styleValue (solid, SVG.SPECIFIED_SOLID_COLOR, st => st.solidColor) ?? SVG.Colour.BLACK), depth + 1),
 					styleValue (solid, SVG.SPECIFIED_SOLID_OPACITY, st => st.solidOpacity));
 			case SVG.GradientElement gradient:
 				foreach (SVG.SvgObject child in gradient.getChildren ())
 					if (child is SVG.Stop stop)
-						return withOpacity (resolvePaint (s, styleValue (stop, SVG.SPECIFIED_STOP_COLOR, st => st.stopColor) ?? SVG.Colour.BLACK, depth + 1),
+						return withOpacity (resolvePaint (s, ownColour (stop, styleValue (stop, SVG.SPECIFIED_STOP_COLOR, st => st.stopColor) ?? SVG.Colour.BLACK), depth + 1),
 							styleValue (stop, SVG.SPECIFIED_STOP_OPACITY, st => st.stopOpacity));
 				return gradient.href == null || depth > 8 ? null : paintServerColour (s, document.resolveForRendering (gradient.href), depth + 1);
 			}
 			return null;
+		}
+
+		// currentColor in a stop or solidColor is the color property of that element (or of its ancestors).
+		static SVG.SvgPaint ownColour (SVG.SvgElementBase element, SVG.SvgPaint paint)
+		{
+			if (!(paint is SVG.CurrentColor))
+				return paint;
+			for (SVG.SvgObject obj = element; obj != null; obj = obj.parent as SVG.SvgObject)
+				if (obj is SVG.SvgElementBase e && styleValue (e, SVG.SPECIFIED_COLOR, st => st.color) is SVG.Colour colour)
+					return colour;
+			return SVG.Colour.BLACK;
 		}
 
 		// A property as the element's style attribute, else its presentation attributes, give it.
