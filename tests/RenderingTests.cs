@@ -120,6 +120,9 @@ namespace AndroidSVG.Tests
 			// Each tspan with its own x starts a text chunk, anchored by itself.
 			record = Render ("<svg width='100' height='100' font-size='10'><text x='50' text-anchor='middle'><tspan x='50' y='20'>abcd</tspan>\n  <tspan x='50' y='40'>ab</tspan>cd</text></svg>");
 			Assert.Equal (new [] { "drawText \"abcd\" at 40,20", "drawText \"ab\" at 40,40", "drawText \"cd\" at 50,40" }, record.Select (line => line.Substring (0, line.IndexOf (" fill"))));
+			// A textPath starts a chunk of its own.
+			Assert.StartsWith ("drawText \"AB\" at 95,30", Render ("<svg width='200' height='200' font-size='10'><defs><path id='p' d='M10 100 L190 100'/></defs><text text-anchor='middle'><tspan x='100' y='30'>AB</tspan>"
+				+ "<textPath href='#p' startOffset='50%'>CD</textPath></text></svg>")[0]);
 		}
 
 		[Fact]
@@ -159,6 +162,11 @@ namespace AndroidSVG.Tests
 			Assert.EndsWith ("clip=0,0,20,20", Render ("<svg width='100' height='100'><clipPath id='c'><rect width='20' height='20'/><rect x='50' y='50' width='20' height='20' display='none'/>"
 				+ "<rect x='60' y='60' width='20' height='20' visibility='hidden'/></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
 			Assert.EndsWith ("clip=30,10,70,50", Render ("<svg width='100' height='100'><clipPath id='c'><text x='50' y='50' font-size='40' text-anchor='middle'>ab</text></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
+			// A clip child reached through <use> inherits from the use; a hidden text's visible tspan still clips.
+			Assert.EndsWith ("clip=10,10,60,60", Render ("<svg width='200' height='200'><g visibility='hidden'><rect id='r' x='10' y='10' width='50' height='50'/></g><clipPath id='c'><use href='#r'/></clipPath>"
+				+ "<rect width='200' height='200' clip-path='url(#c)'/></svg>").Single ());
+			Assert.EndsWith ("clip=30,80,50,100", Render ("<svg width='200' height='200'><clipPath id='c'><text x='10' y='100' visibility='hidden' font-size='20'>AB<tspan visibility='visible'>CD</tspan></text></clipPath>"
+				+ "<rect width='200' height='200' clip-path='url(#c)'/></svg>").Single ());
 			// A curve's bounding box is the curve's own, not its control points'.
 			Assert.EndsWith ("clip=0,25,100,50", Render ("<svg width='100' height='100'><clipPath id='c' clipPathUnits='objectBoundingBox'><rect y='0.5' width='1' height='0.5'/></clipPath>"
 				+ "<path d='M0 50 Q 50 -50 100 50 Z' clip-path='url(#c)'/></svg>").Single ());

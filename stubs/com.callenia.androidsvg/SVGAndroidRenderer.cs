@@ -167,10 +167,10 @@ namespace com.callenia.androidsvg
 				}
 		}
 
-		// The conditional attributes, in a <switch> or on any element: requiredExtensions fails when given (no
-		// extension is supported); an empty requiredFeatures, requiredFormats or requiredFonts fails, a non-empty one
-		// passes; systemLanguage passes when one of its languages is the current culture's language (English for the
-		// invariant culture).
+		// The conditional attributes, in a <switch> or on any element that render draws: requiredExtensions fails
+		// when given (no extension is supported); an empty requiredFeatures, requiredFormats or requiredFonts fails, a
+		// non-empty one passes; systemLanguage passes when one of its languages is the current culture's language
+		// (English for the invariant culture).
 		static bool passesConditions (SVG.SvgConditional obj)
 		{
 			if (obj.getRequiredExtensions () != null)
@@ -401,16 +401,18 @@ namespace com.callenia.androidsvg
 			canvas.ClipPath (combined);
 		}
 
-		void addClipChild (SVG.SvgObject child, Path combined)
+		// A child reached through a <use> (used) inherits from the use, else from its own ancestors.
+		void addClipChild (SVG.SvgObject child, Path combined, bool used = false)
 		{
 			Path path = null;
 			Matrix transform = null;
 			statePush ();
 			if (child is SVG.SvgElementBase element) {
-				styleFromAncestors (element);
+				if (!used)
+					styleFromAncestors (element);
 				updateStyleForElement (element);
 			}
-			bool shown = display () && visible ();
+			bool shown = display () && (child is SVG.Text || visible ());     // text checks visibility per run
 			switch (child) {
 			case SVG.GraphicsElement shape:
 				SVG.PathDefinition definition = shapeToPath (shape);
@@ -428,7 +430,7 @@ namespace com.callenia.androidsvg
 				var target = document.resolveForRendering (use.href);
 				if (target is SVG.GraphicsElement || target is SVG.Text) {
 					path = new Path ();
-					addClipChild (target, path);
+					addClipChild (target, path, true);
 					transform = new Matrix (use.transform);
 					transform.PreTranslate (use.x?.floatValueX (this) ?? 0, use.y?.floatValueY (this) ?? 0);
 				}
@@ -886,7 +888,7 @@ namespace com.callenia.androidsvg
 					box.union (new SVG.Box (x, y, 0, 0));
 			}
 
-			// The parameters in (0, 1) where a + b t + c t^2 is zero.
+			// The parameters where a + b t + c t^2 is zero (the callers keep those in (0, 1)).
 			static IEnumerable<double> roots (double a, double b, double c)
 			{
 				if (Math.Abs (c) < 1e-12) {
@@ -1263,8 +1265,8 @@ namespace com.callenia.androidsvg
 
 			bool chunkEnded;
 
-			// A tspan with its own x starts a new text chunk: the width stops there.
-			public override bool doTextContainer (SVG.TextContainer obj) => !(chunkEnded |= obj is SVG.TSpan span && span.x?.Count > 0);
+			// A tspan with its own x, or a textPath, starts a new text chunk: the width stops there.
+			public override bool doTextContainer (SVG.TextContainer obj) => !(chunkEnded |= obj is SVG.TSpan span && span.x?.Count > 0 || obj is SVG.TextPath);
 
 			public override void processText (string text)
 			{

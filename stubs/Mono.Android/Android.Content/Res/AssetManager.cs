@@ -1,5 +1,6 @@
 // Stand-in for Android's android.content.res.AssetManager (Mono.Android's Android.Content.Res.AssetManager): the
 // app's assets are the files of one directory.
+using System;
 using System.IO;
 using Android.Runtime;
 
@@ -19,9 +20,11 @@ namespace Android.Content.Res
 		// directory, fails like Android's (FileNotFound).
 		public Stream Open (string fileName)
 		{
-			var root = Path.GetFullPath (Directory);
+			var root = Path.GetFullPath (Directory.Length == 0 ? "." : Directory);
+			if (!Path.EndsInDirectorySeparator (root))
+				root += Path.DirectorySeparatorChar;
 			var path = Path.GetFullPath (Path.Combine (root, fileName ?? ""));
-			if (fileName == null || !path.StartsWith (Path.TrimEndingDirectorySeparator (root) + Path.DirectorySeparatorChar) || !File.Exists (path))
+			if (fileName == null || !path.StartsWith (root, StringComparison.Ordinal) || !File.Exists (path))
 				throw new FileNotFoundException (fileName, fileName);
 			return File.OpenRead (path);
 		}
