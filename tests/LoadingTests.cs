@@ -115,6 +115,8 @@ namespace AndroidSVG.Tests
 			AssertFacts (SVG.GetFromResource (new Context (resources), 7));
 			AssertFacts (SVG.GetFromResource (resources, 7));
 			Assert.False (string.IsNullOrEmpty (SVG.Version));
+			var latin = new MemoryStream (System.Text.Encoding.Latin1.GetBytes ("<?xml version='1.0' encoding='windows-1252'?>" + Svg + "><title>Café</title></svg>"));
+			Assert.Equal ("Café", SVG.GetFromInputStream (latin).DocumentTitle);
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => SVG.GetFromResource (resources, 8));
 			// An asset path stays inside the asset directory.
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => SVG.GetFromAsset (new AssetManager (Path.Combine (DataDir, "assets")), "../document.svg"));

@@ -42,6 +42,9 @@ namespace AndroidSVG.Tests
 			Assert.StartsWith ("drawText \"Hi\" at 10,90 fill #000000 alpha=255 size=", replayed[2]);
 			Picture documentSized = SVG.GetFromString (Issue).RenderToPicture ();
 			Assert.Equal ((100, 50), (documentSized.Width, documentSized.Height));
+			documentSized = SVG.GetFromString ("<svg width='10.5' height='10.5' viewBox='0 0 21 21'><rect width='21' height='21'/></svg>").RenderToPicture ();
+			Assert.Equal ((11, 11), (documentSized.Width, documentSized.Height));
+			Assert.Equal ("drawPath M0,0 L10.5,0 L10.5,10.5 L0,10.5 Z fill #000000 alpha=255", Replay (documentSized).Single ());
 		}
 
 		class Renderer : SVGAndroidRenderer

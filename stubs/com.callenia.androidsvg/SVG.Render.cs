@@ -19,11 +19,16 @@ namespace com.callenia.androidsvg
 			new SVGAndroidRenderer (canvas, viewPortOf (canvas, viewPort), getRenderDPI ()).renderDocument (this, null, null, true);
 		}
 
-		// A picture of the document's size (see documentSize).
+		// A picture of the document's size (see documentSize), rounded up to whole pixels; the document is drawn at
+		// its own size, not stretched to the rounded one.
 		public virtual Picture renderToPicture ()
 		{
 			var (width, height) = documentSize ();
-			return renderToPicture ((int) Math.Ceiling (width), (int) Math.Ceiling (height));
+			var picture = new Picture ();
+			Canvas canvas = picture.BeginRecording ((int) Math.Ceiling (width), (int) Math.Ceiling (height));
+			new SVGAndroidRenderer (canvas, new Box (0, 0, width, height), getRenderDPI ()).renderDocument (this, null, null, true);
+			picture.EndRecording ();
+			return picture;
 		}
 
 		// A picture of widthInPixels x heightInPixels that the document fills.

@@ -34,6 +34,8 @@ namespace com.callenia.androidsvg
 
 		static SVGParser ()
 		{
+			// A stream's encoding declaration may name a code page (windows-1252, Shift_JIS, ...), as Java reads them.
+			Encoding.RegisterProvider (CodePagesEncodingProvider.Instance);
 			foreach (KeyValuePair<string, Func<SVG.SvgObject>> entry in ElementFactories)
 				TagNames[entry.Value ().GetType ()] = entry.Key;
 		}
