@@ -165,9 +165,12 @@ namespace AndroidSVG.Tests
 			Assert.EndsWith ("clip=0,0,20,20", Render ("<svg width='100' height='100'><clipPath id='c'><rect width='20' height='20'/><rect x='50' y='50' width='20' height='20' display='none'/>"
 				+ "<rect x='60' y='60' width='20' height='20' visibility='hidden'/></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
 			Assert.EndsWith ("clip=30,10,70,50", Render ("<svg width='100' height='100'><clipPath id='c'><text x='50' y='50' font-size='40' text-anchor='middle'>ab</text></clipPath><rect width='100' height='100' clip-path='url(#c)'/></svg>").Single ());
-			// A clip child reached through <use> inherits from the use; a hidden text's visible tspan still clips.
+			// A clip child reached through <use> inherits from the use, and a hidden use's visible target still clips;
+			// a hidden text's visible tspan still clips.
 			Assert.EndsWith ("clip=10,10,60,60", Render ("<svg width='200' height='200'><g visibility='hidden'><rect id='r' x='10' y='10' width='50' height='50'/></g><clipPath id='c'><use href='#r'/></clipPath>"
 				+ "<rect width='200' height='200' clip-path='url(#c)'/></svg>").Single ());
+			Assert.EndsWith ("clip=0,0,10,10", Render ("<svg width='100' height='100'><defs><rect id='r' visibility='visible' width='10' height='10'/></defs><clipPath id='c'><use visibility='hidden' href='#r'/></clipPath>"
+				+ "<rect clip-path='url(#c)' width='100' height='100'/></svg>").Single ());
 			Assert.EndsWith ("clip=30,80,50,100", Render ("<svg width='200' height='200'><clipPath id='c'><text x='10' y='100' visibility='hidden' font-size='20'>AB<tspan visibility='visible'>CD</tspan></text></clipPath>"
 				+ "<rect width='200' height='200' clip-path='url(#c)'/></svg>").Single ());
 			// A curve's bounding box is the curve's own, not its control points'.

@@ -412,7 +412,7 @@ namespace com.callenia.androidsvg
 					styleFromAncestors (element);
 				updateStyleForElement (element);
 			}
-			bool shown = display () && (child is SVG.Text || visible ());     // text checks visibility per run
+			bool shown = display () && (child is SVG.Text || child is SVG.Use || visible ());     // text per run, a use's target itself
 			switch (child) {
 			case SVG.GraphicsElement shape:
 				SVG.PathDefinition definition = shapeToPath (shape);
