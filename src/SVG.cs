@@ -1,611 +1,650 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
-namespace Com.Callenia.Androidsvg
-{
-	public partial class SVG : global::Java.Lang.Object
-	{
+namespace Com.Callenia.Androidsvg {
+	[global::Android.Runtime.Register ("com/callenia/androidsvg/SVG", DoNotGenerateAcw=true)]
+	public partial class SVG : global::Java.Lang.Object {
+
 		/// <summary>
-		/// Java calls this when the Java side of a managed subclass runs setDocumentWidth.
+		/// Caches the global reference to the Java class. JNIEnv.FindClass fills it on the first
+		/// call, and later calls reuse it.
 		/// </summary>
-		static void n_SetDocumentWidth_F (IntPtr jnienv, IntPtr native__this, float p0)
-		{
-			// Java owns the handle for this callback, so DoNotTransfer wraps it without taking or
-			// freeing the reference.
-			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Java calls into the managed setter, so a managed subclass that overrides
-			// DocumentWidth gets the value Java passes.
-			__this.DocumentWidth = p0;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='setDocumentWidth' and count(parameter)=1 and parameter[1][@type='float']]"
-		public unsafe virtual float DocumentWidth {
-			[Register ("getDocumentWidth", "()F", "GetGetDocumentWidthHandler")]
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
-				const string __id = "getDocumentWidth.()F";
-				try {
-					// Look up the method ID once, on first use, and cache it for later calls; a
-					// race between threads only repeats the same lookup.
-					if (id_getDocumentWidth == IntPtr.Zero)
-						id_getDocumentWidth = JNIEnv.GetMethodID (class_ref, "getDocumentWidth", "()F");
-
-					// Take the cached-ID path only when this object's runtime type is exactly the
-					// bound type; for a managed subclass, call the Java method nonvirtually, so a
-					// subclass override calling back into this getter reaches the Java code
-					// instead of looping back into its own override.
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallFloatMethod  (Handle, id_getDocumentWidth);
-					else
-						return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentWidth", "()F"));
-				} finally {
-				}
-			}
-			[Register ("setDocumentWidth", "(F)V", "GetSetDocumentWidth_FHandler")]
-			set {
-				const string __id = "setDocumentWidth.(F)V";
-				try {
-					// The argument block lives on the stack and is valid only for this call, so
-					// Java must not keep the pointer.
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (value);
-
-					if (id_setDocumentWidth_F == IntPtr.Zero)
-						id_setDocumentWidth_F = JNIEnv.GetMethodID (class_ref, "setDocumentWidth", "(F)V");
-
-					// Same exact-type test as the getter, so an overriding subclass does not
-					// re-enter its own setter.
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setDocumentWidth_F, __args);
-					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDocumentWidth", "(F)V"), __args);
-				} finally {
-				}
+				// Every method ID lookup and nonvirtual call in this class goes through this
+				// reference. The class name must match the Java package path exactly, or the
+				// lookup fails at run time.
+				return JNIEnv.FindClass ("com/callenia/androidsvg/SVG", ref java_class_handle);
 			}
 		}
 
+		/// <summary>
+		/// The Java class whose own implementations are called when a managed subclass invokes a
+		/// base member.
+		/// </summary>
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		/// <summary>
+		/// Compared with GetType() in every member to decide between a virtual call and a
+		/// nonvirtual call.
+		/// </summary>
+		protected override global::System.Type ThresholdType {
+			get { return typeof (SVG); }
+		}
+
+		/// <summary>
+		/// Wraps an existing Java object instead of creating one. The transfer value decides
+		/// whether this wrapper takes over and releases the given reference.
+		/// </summary>
+		protected SVG (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>
+		/// Zero until the constructor first runs. After that it holds the cached ID of the
+		/// no-argument Java constructor.
+		/// </summary>
+		static IntPtr id_ctor;
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		protected SVG ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A nonzero Handle means a peer was already attached while the object was being built,
+			// so creating a second Java object would leak the first.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				// For a managed subclass, the Java object is created from the subclass's own Java
+				// type. Java calls on it can then reach the managed overrides through the
+				// registered handlers.
+				if (GetType () != typeof (SVG)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					// Creation is split into Start and Finish so the managed peer is attached
+					// before the Java constructor body runs.
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				// Method IDs are stable for the life of the class, so the lookup is done once and
+				// stored.
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				// TransferLocalRef lets the wrapper take over the new local reference instead of
+				// leaking it.
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// The SPECIFIED_* values are single-bit flags in one 64-bit mask and can be combined with
+		/// bitwise OR. For example, SpecifiedFill | SpecifiedFillRule is 1 | 2 = 3. Each value must
+		/// stay a distinct power of two, except for the combined masks.
+		/// </summary>
+		[global::Android.Runtime.Register ("SPECIFIED_ALL")]
+		protected const long SpecifiedAll = (long)-1L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_CLIP")]
+		protected const long SpecifiedClip = (long)1048576L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_CLIP_PATH")]
+		protected const long SpecifiedClipPath = (long)268435456L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_CLIP_RULE")]
+		protected const long SpecifiedClipRule = (long)536870912L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_COLOR")]
+		protected const long SpecifiedColor = (long)4096L;
+
+		/// <summary>
+		/// 68719476736 is 2^36, the highest single flag here. It is above the int range, which is
+		/// why these constants are long.
+		/// </summary>
+		[global::Android.Runtime.Register ("SPECIFIED_DIRECTION")]
+		protected const long SpecifiedDirection = (long)68719476736L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_DISPLAY")]
+		protected const long SpecifiedDisplay = (long)16777216L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_FILL")]
+		protected const long SpecifiedFill = (long)1L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_FILL_OPACITY")]
+		protected const long SpecifiedFillOpacity = (long)4L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_FILL_RULE")]
+		protected const long SpecifiedFillRule = (long)2L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_FONT_FAMILY")]
+		protected const long SpecifiedFontFamily = (long)8192L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_FONT_SIZE")]
+		protected const long SpecifiedFontSize = (long)16384L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_FONT_STYLE")]
+		protected const long SpecifiedFontStyle = (long)65536L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_FONT_WEIGHT")]
+		protected const long SpecifiedFontWeight = (long)32768L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_MARKER_END")]
+		protected const long SpecifiedMarkerEnd = (long)8388608L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_MARKER_MID")]
+		protected const long SpecifiedMarkerMid = (long)4194304L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_MARKER_START")]
+		protected const long SpecifiedMarkerStart = (long)2097152L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_MASK")]
+		protected const long SpecifiedMask = (long)1073741824L;
+
+		/// <summary>
+		/// This is a union of other flags: 68133849088 = VectorEffect (2^35) + ViewportFillOpacity
+		/// (2^34) + ViewportFill (2^33) + SolidOpacity (2^32) + SolidColor (2^31) + Mask (2^30) +
+		/// ClipPath (2^28) + StopOpacity (2^27) + StopColor (2^26) + Display (2^24) + Clip (2^20) +
+		/// Overflow (2^19) + Opacity (2^11). If one of those bits changes, this value must be
+		/// recomputed.
+		/// </summary>
+		[global::Android.Runtime.Register ("SPECIFIED_NON_INHERITING")]
+		protected const long SpecifiedNonInheriting = (long)68133849088L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_OPACITY")]
+		protected const long SpecifiedOpacity = (long)2048L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_OVERFLOW")]
+		protected const long SpecifiedOverflow = (long)524288L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_SOLID_COLOR")]
+		protected const long SpecifiedSolidColor = (long)2147483648L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_SOLID_OPACITY")]
+		protected const long SpecifiedSolidOpacity = (long)4294967296L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STOP_COLOR")]
+		protected const long SpecifiedStopColor = (long)67108864L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STOP_OPACITY")]
+		protected const long SpecifiedStopOpacity = (long)134217728L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STROKE")]
+		protected const long SpecifiedStroke = (long)8L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STROKE_DASHARRAY")]
+		protected const long SpecifiedStrokeDasharray = (long)512L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STROKE_DASHOFFSET")]
+		protected const long SpecifiedStrokeDashoffset = (long)1024L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STROKE_LINECAP")]
+		protected const long SpecifiedStrokeLinecap = (long)64L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STROKE_LINEJOIN")]
+		protected const long SpecifiedStrokeLinejoin = (long)128L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STROKE_MITERLIMIT")]
+		protected const long SpecifiedStrokeMiterlimit = (long)256L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STROKE_OPACITY")]
+		protected const long SpecifiedStrokeOpacity = (long)16L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_STROKE_WIDTH")]
+		protected const long SpecifiedStrokeWidth = (long)32L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_TEXT_ANCHOR")]
+		protected const long SpecifiedTextAnchor = (long)262144L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_TEXT_DECORATION")]
+		protected const long SpecifiedTextDecoration = (long)131072L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_VECTOR_EFFECT")]
+		protected const long SpecifiedVectorEffect = (long)34359738368L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_VIEWPORT_FILL")]
+		protected const long SpecifiedViewportFill = (long)8589934592L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_VIEWPORT_FILL_OPACITY")]
+		protected const long SpecifiedViewportFillOpacity = (long)17179869184L;
+
+		[global::Android.Runtime.Register ("SPECIFIED_VISIBILITY")]
+		protected const long SpecifiedVisibility = (long)33554432L;
+
+		/// <summary>
+		/// Kept as a string rather than a number so it can be compared with the value
+		/// DocumentSVGVersion returns.
+		/// </summary>
+		[global::Android.Runtime.Register ("SUPPORTED_SVG_VERSION")]
+		protected const string SupportedSvgVersion = (string)"1.2";
+		/// <summary>
+		/// Holds the delegate that Java calls when a managed subclass overrides CSSRules. It is
+		/// created lazily and then shared by all instances.
+		/// </summary>
+		static Delegate cb_getCSSRules;
 #pragma warning disable 0169
 		/// <summary>
-		/// Create the delegate on first request and reuse it after, so every call gets the same
-		/// callback object.
+		/// This method is found by name through the third argument of the Register attribute on the
+		/// getter. Renaming it breaks override dispatch from Java. Warning 0169 is suppressed
+		/// because nothing in C# calls it directly.
 		/// </summary>
-		static Delegate GetGetFileResolverHandler ()
+		static Delegate GetGetCSSRulesHandler ()
 		{
-			// The cache sits in a static field, so all instances share one delegate.
-			if (cb_getFileResolver == null)
-				cb_getFileResolver = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetFileResolver);
-			return cb_getFileResolver;
+			// JNINativeWrapper.CreateDelegate wraps the callback so that managed exceptions are
+			// passed back to Java instead of crossing the native boundary.
+			if (cb_getCSSRules == null)
+				cb_getCSSRules = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCSSRules);
+			return cb_getCSSRules;
 		}
 
-		static IntPtr n_GetFileResolver (IntPtr jnienv, IntPtr native__this)
+		static IntPtr n_GetCSSRules (IntPtr jnienv, IntPtr native__this)
 		{
+			// DoNotTransfer is used because the native frame owns native__this. This wrapper must
+			// not release that reference.
 			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Return a new local reference; Java owns it after the callback returns.
-			return JNIEnv.ToLocalJniHandle (__this.FileResolver);
+			// Returns a new local reference for the Java caller, which then owns it.
+			return global::Android.Runtime.JavaList<global::Com.Callenia.Androidsvg.CSSParser.Rule>.ToLocalJniHandle (__this.CSSRules);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getFileResolver' and count(parameter)=0]"
-		protected unsafe virtual global::Com.Callenia.Androidsvg.SVGExternalFileResolver FileResolver {
-			[Register ("getFileResolver", "()Lcom/callenia/androidsvg/SVGExternalFileResolver;", "GetGetFileResolverHandler")]
+		static IntPtr id_getCSSRules;
+		protected virtual IList<global::Com.Callenia.Androidsvg.CSSParser.Rule> CSSRules {
+			// The signature "()Ljava/util/List;" must match the Java method exactly, or
+			// GetMethodID fails.
+			[global::Android.Runtime.Register ("getCSSRules", "()Ljava/util/List;", "GetGetCSSRulesHandler")]
 			get {
-				const string __id = "getFileResolver.()Lcom/callenia/androidsvg/SVGExternalFileResolver;";
-				try {
-					if (id_getFileResolver == IntPtr.Zero)
-						id_getFileResolver = JNIEnv.GetMethodID (class_ref, "getFileResolver", "()Lcom/callenia/androidsvg/SVGExternalFileResolver;");
+				if (id_getCSSRules == IntPtr.Zero)
+					id_getCSSRules = JNIEnv.GetMethodID (class_ref, "getCSSRules", "()Ljava/util/List;");
 
-					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVGExternalFileResolver> (JNIEnv.CallObjectMethod  (Handle, id_getFileResolver), JniHandleOwnership.TransferLocalRef);
-					else
-						return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVGExternalFileResolver> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFileResolver", "()Lcom/callenia/androidsvg/SVGExternalFileResolver;")), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// When the runtime type is exactly SVG, a normal virtual call is made. For a
+				// subclass, the Java implementation is called nonvirtually, so an override that
+				// calls base does not bounce back through Java into itself and recurse without
+				// end.
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Callenia.Androidsvg.CSSParser.Rule>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getCSSRules), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Callenia.Androidsvg.CSSParser.Rule>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCSSRules", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
+		static Delegate cb_getDocumentAspectRatio;
 #pragma warning disable 0169
-		static Delegate GetHasCSSRulesHandler ()
+		static Delegate GetGetDocumentAspectRatioHandler ()
 		{
-			if (cb_hasCSSRules == null)
-				cb_hasCSSRules = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_HasCSSRules);
-			return cb_hasCSSRules;
+			if (cb_getDocumentAspectRatio == null)
+				cb_getDocumentAspectRatio = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetDocumentAspectRatio);
+			return cb_getDocumentAspectRatio;
 		}
 
-		static bool n_HasCSSRules (IntPtr jnienv, IntPtr native__this)
+		/// <summary>
+		/// Called from Java for managed overrides. The float crosses JNI by value, so no reference
+		/// handling is needed.
+		/// </summary>
+		static float n_GetDocumentAspectRatio (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The bool goes back to Java as its boolean result.
-			return __this.HasCSSRules;
+			return __this.DocumentAspectRatio;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='hasCSSRules' and count(parameter)=0]"
-		protected unsafe virtual bool HasCSSRules {
-			[Register ("hasCSSRules", "()Z", "GetHasCSSRulesHandler")]
+		static IntPtr id_getDocumentAspectRatio;
+		public virtual float DocumentAspectRatio {
+			[global::Android.Runtime.Register ("getDocumentAspectRatio", "()F", "GetGetDocumentAspectRatioHandler")]
 			get {
-				const string __id = "hasCSSRules.()Z";
-				try {
-					if (id_hasCSSRules == IntPtr.Zero)
-						id_hasCSSRules = JNIEnv.GetMethodID (class_ref, "hasCSSRules", "()Z");
+				if (id_getDocumentAspectRatio == IntPtr.Zero)
+					id_getDocumentAspectRatio = JNIEnv.GetMethodID (class_ref, "getDocumentAspectRatio", "()F");
 
-					// Same exact-type dispatch rule as the other getters.
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod  (Handle, id_hasCSSRules);
-					else
-						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasCSSRules", "()Z"));
-				} finally {
-				}
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallFloatMethod  (Handle, id_getDocumentAspectRatio);
+				else
+					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentAspectRatio", "()F"));
 			}
 		}
 
+		static Delegate cb_getDocumentDescription;
 #pragma warning disable 0169
-		static Delegate GetGetRenderDPIHandler ()
+		static Delegate GetGetDocumentDescriptionHandler ()
 		{
-			if (cb_getRenderDPI == null)
-				cb_getRenderDPI = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetRenderDPI);
-			return cb_getRenderDPI;
+			if (cb_getDocumentDescription == null)
+				cb_getDocumentDescription = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDocumentDescription);
+			return cb_getDocumentDescription;
 		}
 
-		static float n_GetRenderDPI (IntPtr jnienv, IntPtr native__this)
+		static IntPtr n_GetDocumentDescription (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.RenderDPI;
-		}
-
-		static Delegate GetSetRenderDPI_FHandler ()
-		{
-			if (cb_setRenderDPI_F == null)
-				cb_setRenderDPI_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, float>) n_SetRenderDPI_F);
-			return cb_setRenderDPI_F;
-		}
-
-		static void n_SetRenderDPI_F (IntPtr jnienv, IntPtr native__this, float p0)
-		{
-			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The float from Java goes into the managed RenderDPI setter, so a subclass override
-			// sees the value.
-			__this.RenderDPI = p0;
+			// JNIEnv.NewString creates a Java string from the managed one, and the returned local
+			// reference belongs to the Java caller.
+			return JNIEnv.NewString (__this.DocumentDescription);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='setRenderDPI' and count(parameter)=1 and parameter[1][@type='float']]"
-		public unsafe virtual float RenderDPI {
-			[Register ("getRenderDPI", "()F", "GetGetRenderDPIHandler")]
+		static IntPtr id_getDocumentDescription;
+		public virtual string DocumentDescription {
+			[global::Android.Runtime.Register ("getDocumentDescription", "()Ljava/lang/String;", "GetGetDocumentDescriptionHandler")]
 			get {
-				const string __id = "getRenderDPI.()F";
-				try {
-					if (id_getRenderDPI == IntPtr.Zero)
-						id_getRenderDPI = JNIEnv.GetMethodID (class_ref, "getRenderDPI", "()F");
+				if (id_getDocumentDescription == IntPtr.Zero)
+					id_getDocumentDescription = JNIEnv.GetMethodID (class_ref, "getDocumentDescription", "()Ljava/lang/String;");
 
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallFloatMethod  (Handle, id_getRenderDPI);
-					else
-						return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRenderDPI", "()F"));
-				} finally {
-				}
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getDocumentDescription), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentDescription", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// The Register attribute ties the Java name, the JNI signature "(F)V" and the handler
-			// that Java uses for overrides; all three must change together.
-			[Register ("setRenderDPI", "(F)V", "GetSetRenderDPI_FHandler")]
+		}
+
+		static Delegate cb_getDocumentHeight;
+#pragma warning disable 0169
+		static Delegate GetGetDocumentHeightHandler ()
+		{
+			if (cb_getDocumentHeight == null)
+				cb_getDocumentHeight = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetDocumentHeight);
+			return cb_getDocumentHeight;
+		}
+
+		static float n_GetDocumentHeight (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.DocumentHeight;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setDocumentHeight_F;
+#pragma warning disable 0169
+		static Delegate GetSetDocumentHeight_FHandler ()
+		{
+			if (cb_setDocumentHeight_F == null)
+				cb_setDocumentHeight_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, float>) n_SetDocumentHeight_F);
+			return cb_setDocumentHeight_F;
+		}
+
+		/// <summary>
+		/// Java calls this setter when a managed subclass overrides DocumentHeight. The value is
+		/// forwarded to the managed property so that the override runs.
+		/// </summary>
+		static void n_SetDocumentHeight_F (IntPtr jnienv, IntPtr native__this, float p0)
+		{
+			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.DocumentHeight = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getDocumentHeight;
+		static IntPtr id_setDocumentHeight_F;
+		public virtual unsafe float DocumentHeight {
+			[global::Android.Runtime.Register ("getDocumentHeight", "()F", "GetGetDocumentHeightHandler")]
+			get {
+				if (id_getDocumentHeight == IntPtr.Zero)
+					id_getDocumentHeight = JNIEnv.GetMethodID (class_ref, "getDocumentHeight", "()F");
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallFloatMethod  (Handle, id_getDocumentHeight);
+				else
+					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentHeight", "()F"));
+			}
+			[global::Android.Runtime.Register ("setDocumentHeight", "(F)V", "GetSetDocumentHeight_FHandler")]
 			set {
-				const string __id = "setRenderDPI.(F)V";
-				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (value);
-
-					if (id_setRenderDPI_F == IntPtr.Zero)
-						id_setRenderDPI_F = JNIEnv.GetMethodID (class_ref, "setRenderDPI", "(F)V");
-
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setRenderDPI_F, __args);
-					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRenderDPI", "(F)V"), __args);
-				} finally {
-				}
+				if (id_setDocumentHeight_F == IntPtr.Zero)
+					id_setDocumentHeight_F = JNIEnv.GetMethodID (class_ref, "setDocumentHeight", "(F)V");
+				// A single JValue on the stack carries the one float argument. The pointer is only
+				// valid inside this setter, which is why the property is marked unsafe.
+				JValue* __args = stackalloc JValue [1];
+				// The float goes into the JValue float slot, matching the "(F)V" signature.
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDocumentHeight_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDocumentHeight", "(F)V"), __args);
 			}
 		}
 
+		static Delegate cb_getDocumentPreserveAspectRatio;
 #pragma warning disable 0169
-		static Delegate GetGetRootElementHandler ()
+		static Delegate GetGetDocumentPreserveAspectRatioHandler ()
 		{
-			if (cb_getRootElement == null)
-				cb_getRootElement = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetRootElement);
-			return cb_getRootElement;
+			if (cb_getDocumentPreserveAspectRatio == null)
+				cb_getDocumentPreserveAspectRatio = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDocumentPreserveAspectRatio);
+			return cb_getDocumentPreserveAspectRatio;
 		}
 
-		static IntPtr n_GetRootElement (IntPtr jnienv, IntPtr native__this)
+		static IntPtr n_GetDocumentPreserveAspectRatio (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.RootElement);
-		}
-
-		static Delegate GetSetRootElement_Lcom_callenia_androidsvg_SVG_Svg_Handler ()
-		{
-			if (cb_setRootElement_Lcom_callenia_androidsvg_SVG_Svg_ == null)
-				cb_setRootElement_Lcom_callenia_androidsvg_SVG_Svg_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetRootElement_Lcom_callenia_androidsvg_SVG_Svg_);
-			return cb_setRootElement_Lcom_callenia_androidsvg_SVG_Svg_;
-		}
-
-		static void n_SetRootElement_Lcom_callenia_androidsvg_SVG_Svg_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The argument handle belongs to Java for this call, so wrap it without transfer; a
-			// null handle gives a null p0.
-			global::Com.Callenia.Androidsvg.SVG.Svg p0 = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.Svg> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.RootElement = p0;
+			// The returned object is handed to Java as a new local reference that the caller owns.
+			return JNIEnv.ToLocalJniHandle (__this.DocumentPreserveAspectRatio);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='setRootElement' and count(parameter)=1 and parameter[1][@type='com.callenia.androidsvg.SVG.Svg']]"
-		protected unsafe virtual global::Com.Callenia.Androidsvg.SVG.Svg RootElement {
-			[Register ("getRootElement", "()Lcom/callenia/androidsvg/SVG$Svg;", "GetGetRootElementHandler")]
-			get {
-				const string __id = "getRootElement.()Lcom/callenia/androidsvg/SVG$Svg;";
-				try {
-					if (id_getRootElement == IntPtr.Zero)
-						id_getRootElement = JNIEnv.GetMethodID (class_ref, "getRootElement", "()Lcom/callenia/androidsvg/SVG$Svg;");
+		static Delegate cb_setDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_;
+#pragma warning disable 0169
+		static Delegate GetSetDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_Handler ()
+		{
+			if (cb_setDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_ == null)
+				cb_setDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_);
+			return cb_setDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_;
+		}
 
-					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.Svg> (JNIEnv.CallObjectMethod  (Handle, id_getRootElement), JniHandleOwnership.TransferLocalRef);
-					else
-						return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.Svg> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRootElement", "()Lcom/callenia/androidsvg/SVG$Svg;")), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+		static void n_SetDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The argument reference belongs to the native frame, so it is wrapped without taking
+			// ownership.
+			global::Com.Callenia.Androidsvg.PreserveAspectRatio p0 = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.PreserveAspectRatio> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.DocumentPreserveAspectRatio = p0;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getDocumentPreserveAspectRatio;
+		static IntPtr id_setDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_;
+		public virtual unsafe global::Com.Callenia.Androidsvg.PreserveAspectRatio DocumentPreserveAspectRatio {
+			[global::Android.Runtime.Register ("getDocumentPreserveAspectRatio", "()Lcom/callenia/androidsvg/PreserveAspectRatio;", "GetGetDocumentPreserveAspectRatioHandler")]
+			get {
+				if (id_getDocumentPreserveAspectRatio == IntPtr.Zero)
+					id_getDocumentPreserveAspectRatio = JNIEnv.GetMethodID (class_ref, "getDocumentPreserveAspectRatio", "()Lcom/callenia/androidsvg/PreserveAspectRatio;");
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.PreserveAspectRatio> (JNIEnv.CallObjectMethod  (Handle, id_getDocumentPreserveAspectRatio), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.PreserveAspectRatio> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentPreserveAspectRatio", "()Lcom/callenia/androidsvg/PreserveAspectRatio;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setRootElement", "(Lcom/callenia/androidsvg/SVG$Svg;)V", "GetSetRootElement_Lcom_callenia_androidsvg_SVG_Svg_Handler")]
+			[global::Android.Runtime.Register ("setDocumentPreserveAspectRatio", "(Lcom/callenia/androidsvg/PreserveAspectRatio;)V", "GetSetDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_Handler")]
 			set {
-				const string __id = "setRootElement.(Lcom/callenia/androidsvg/SVG$Svg;)V";
-				try {
-					JValue* __args = stackalloc JValue [1];
-					// The wrapper's handle is put in the JValue; a null value is sent as a Java
-					// null.
-					__args [0] = new JValue (value);
-
-					if (id_setRootElement_Lcom_callenia_androidsvg_SVG_Svg_ == IntPtr.Zero)
-						id_setRootElement_Lcom_callenia_androidsvg_SVG_Svg_ = JNIEnv.GetMethodID (class_ref, "setRootElement", "(Lcom/callenia/androidsvg/SVG$Svg;)V");
-
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setRootElement_Lcom_callenia_androidsvg_SVG_Svg_, __args);
-					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRootElement", "(Lcom/callenia/androidsvg/SVG$Svg;)V"), __args);
-				} finally {
-				}
+				if (id_setDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_ == IntPtr.Zero)
+					id_setDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_ = JNIEnv.GetMethodID (class_ref, "setDocumentPreserveAspectRatio", "(Lcom/callenia/androidsvg/PreserveAspectRatio;)V");
+				JValue* __args = stackalloc JValue [1];
+				// The JValue holds the Java handle of the argument object.
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDocumentPreserveAspectRatio_Lcom_callenia_androidsvg_PreserveAspectRatio_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDocumentPreserveAspectRatio", "(Lcom/callenia/androidsvg/PreserveAspectRatio;)V"), __args);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getVersion' and count(parameter)=0]"
-		public unsafe static string Version {
-			[Register ("getVersion", "()Ljava/lang/String;", "GetGetVersionHandler")]
+		static Delegate cb_getDocumentSVGVersion;
+#pragma warning disable 0169
+		static Delegate GetGetDocumentSVGVersionHandler ()
+		{
+			if (cb_getDocumentSVGVersion == null)
+				cb_getDocumentSVGVersion = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDocumentSVGVersion);
+			return cb_getDocumentSVGVersion;
+		}
+
+		static IntPtr n_GetDocumentSVGVersion (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.DocumentSVGVersion);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getDocumentSVGVersion;
+		public virtual string DocumentSVGVersion {
+			[global::Android.Runtime.Register ("getDocumentSVGVersion", "()Ljava/lang/String;", "GetGetDocumentSVGVersionHandler")]
 			get {
-				const string __id = "getVersion.()Ljava/lang/String;";
-				try {
-					// Static methods need GetStaticMethodID; GetMethodID would not find them.
-					if (id_getVersion == IntPtr.Zero)
-						id_getVersion = JNIEnv.GetStaticMethodID (class_ref, "getVersion", "()Ljava/lang/String;");
+				if (id_getDocumentSVGVersion == IntPtr.Zero)
+					id_getDocumentSVGVersion = JNIEnv.GetMethodID (class_ref, "getDocumentSVGVersion", "()Ljava/lang/String;");
 
-					// This is a static method, so call it on class_ref, with no instance and no
-					// virtual dispatch. The returned string reference is freed after conversion.
-					return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getVersion), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getDocumentSVGVersion), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentSVGVersion", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
+		static Delegate cb_getDocumentTitle;
 #pragma warning disable 0169
-		static Delegate GetGetViewListHandler ()
+		static Delegate GetGetDocumentTitleHandler ()
 		{
-			if (cb_getViewList == null)
-				cb_getViewList = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetViewList);
-			return cb_getViewList;
+			if (cb_getDocumentTitle == null)
+				cb_getDocumentTitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDocumentTitle);
+			return cb_getDocumentTitle;
 		}
 
-		static IntPtr n_GetViewList (IntPtr jnienv, IntPtr native__this)
+		static IntPtr n_GetDocumentTitle (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Turn the managed collection into a Java Set handle so Java can read the result.
-			return global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (__this.ViewList);
+			return JNIEnv.NewString (__this.DocumentTitle);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getViewList' and count(parameter)=0]"
-		public unsafe virtual global::System.Collections.Generic.ICollection<string> ViewList {
-			[Register ("getViewList", "()Ljava/util/Set;", "GetGetViewListHandler")]
+		static IntPtr id_getDocumentTitle;
+		public virtual string DocumentTitle {
+			[global::Android.Runtime.Register ("getDocumentTitle", "()Ljava/lang/String;", "GetGetDocumentTitleHandler")]
 			get {
-				const string __id = "getViewList.()Ljava/util/Set;";
-				try {
-					if (id_getViewList == IntPtr.Zero)
-						id_getViewList = JNIEnv.GetMethodID (class_ref, "getViewList", "()Ljava/util/Set;");
-
-					if (GetType () == ThresholdType)
-						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getViewList), JniHandleOwnership.TransferLocalRef);
-					else
-						return global::Android.Runtime.JavaSet<string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getViewList", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetAddCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_Handler ()
-		{
-			if (cb_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_ == null)
-				cb_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_);
-			return cb_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_;
-		}
-
-		static void n_AddCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Wrap the Ruleset without taking ownership, since Java still holds the reference.
-			global::Com.Callenia.Androidsvg.CSSParser.Ruleset p0 = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.CSSParser.Ruleset> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.AddCSSRules (p0);
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='addCSSRules' and count(parameter)=1 and parameter[1][@type='com.callenia.androidsvg.CSSParser.Ruleset']]"
-		[Register ("addCSSRules", "(Lcom/callenia/androidsvg/CSSParser$Ruleset;)V", "GetAddCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_Handler")]
-		protected unsafe virtual void AddCSSRules (global::Com.Callenia.Androidsvg.CSSParser.Ruleset p0)
-		{
-			const string __id = "addCSSRules.(Lcom/callenia/androidsvg/CSSParser$Ruleset;)V";
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-
-				if (id_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_ == IntPtr.Zero)
-					id_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_ = JNIEnv.GetMethodID (class_ref, "addCSSRules", "(Lcom/callenia/androidsvg/CSSParser$Ruleset;)V");
+				if (id_getDocumentTitle == IntPtr.Zero)
+					id_getDocumentTitle = JNIEnv.GetMethodID (class_ref, "getDocumentTitle", "()Ljava/lang/String;");
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_, __args);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getDocumentTitle), JniHandleOwnership.TransferLocalRef);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addCSSRules", "(Lcom/callenia/androidsvg/CSSParser$Ruleset;)V"), __args);
-			} finally {
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentTitle", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
+		static Delegate cb_getDocumentViewBox;
 #pragma warning disable 0169
-		static Delegate GetGetElementById_Ljava_lang_String_Handler ()
+		static Delegate GetGetDocumentViewBoxHandler ()
 		{
-			if (cb_getElementById_Ljava_lang_String_ == null)
-				cb_getElementById_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_GetElementById_Ljava_lang_String_);
-			return cb_getElementById_Ljava_lang_String_;
+			if (cb_getDocumentViewBox == null)
+				cb_getDocumentViewBox = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDocumentViewBox);
+			return cb_getDocumentViewBox;
 		}
 
-		static IntPtr n_GetElementById_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_GetDocumentViewBox (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Copy the Java string into a managed string; the caller still owns the reference.
-			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.GetElementById (p0));
+			// The RectF is handed to Java as a new local reference owned by the caller.
+			return JNIEnv.ToLocalJniHandle (__this.DocumentViewBox);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getElementById' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("getElementById", "(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG$SvgObject;", "GetGetElementById_Ljava_lang_String_Handler")]
-		protected unsafe virtual global::Com.Callenia.Androidsvg.SVG.SvgObject GetElementById (string p0)
-		{
-			const string __id = "getElementById.(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG$SvgObject;";
-			// Create the Java string before the try, so the finally block always has a handle to
-			// free.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+		static IntPtr id_getDocumentViewBox;
+		public virtual global::Android.Graphics.RectF DocumentViewBox {
+			[global::Android.Runtime.Register ("getDocumentViewBox", "()Landroid/graphics/RectF;", "GetGetDocumentViewBoxHandler")]
+			get {
+				if (id_getDocumentViewBox == IntPtr.Zero)
+					id_getDocumentViewBox = JNIEnv.GetMethodID (class_ref, "getDocumentViewBox", "()Landroid/graphics/RectF;");
 
-				if (id_getElementById_Ljava_lang_String_ == IntPtr.Zero)
-					id_getElementById_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getElementById", "(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG$SvgObject;");
-
-				global::Com.Callenia.Androidsvg.SVG.SvgObject __ret;
-				// Build the result before the finally block runs, so the argument string is freed
-				// only after Java has used it.
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.SvgObject> (JNIEnv.CallObjectMethod  (Handle, id_getElementById_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (JNIEnv.CallObjectMethod  (Handle, id_getDocumentViewBox), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG.SvgObject> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getElementById", "(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG$SvgObject;"), __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
-			} finally {
-				// Free the local reference on every path, even when the call throws, so repeated
-				// lookups do not fill the JNI local reference table.
-				JNIEnv.DeleteLocalRef (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentViewBox", "()Landroid/graphics/RectF;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
+		static Delegate cb_getDocumentWidth;
 #pragma warning disable 0169
-		static Delegate GetGetElementsByTagName_Ljava_lang_Class_Handler ()
+		static Delegate GetGetDocumentWidthHandler ()
 		{
-			if (cb_getElementsByTagName_Ljava_lang_Class_ == null)
-				cb_getElementsByTagName_Ljava_lang_Class_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_GetElementsByTagName_Ljava_lang_Class_);
-			return cb_getElementsByTagName_Ljava_lang_Class_;
+			if (cb_getDocumentWidth == null)
+				cb_getDocumentWidth = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetDocumentWidth);
+			return cb_getDocumentWidth;
 		}
 
-		static IntPtr n_GetElementsByTagName_Ljava_lang_Class_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static float n_GetDocumentWidth (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
-			// The returned IList is copied or wrapped as a Java List handle for the Java caller.
-			return global::Android.Runtime.JavaList<global::Com.Callenia.Androidsvg.SVG.SvgObject>.ToLocalJniHandle (__this.GetElementsByTagName (p0));
+			return __this.DocumentWidth;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getElementsByTagName' and count(parameter)=1 and parameter[1][@type='java.lang.Class']]"
-		[Register ("getElementsByTagName", "(Ljava/lang/Class;)Ljava/util/List;", "GetGetElementsByTagName_Ljava_lang_Class_Handler")]
-		protected unsafe virtual global::System.Collections.Generic.IList<global::Com.Callenia.Androidsvg.SVG.SvgObject> GetElementsByTagName (global::Java.Lang.Class p0)
-		{
-			const string __id = "getElementsByTagName.(Ljava/lang/Class;)Ljava/util/List;";
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-
-				if (id_getElementsByTagName_Ljava_lang_Class_ == IntPtr.Zero)
-					id_getElementsByTagName_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "getElementsByTagName", "(Ljava/lang/Class;)Ljava/util/List;");
-
-				global::System.Collections.Generic.IList<global::Com.Callenia.Androidsvg.SVG.SvgObject> __ret;
-				if (GetType () == ThresholdType)
-					__ret = global::Android.Runtime.JavaList<global::Com.Callenia.Androidsvg.SVG.SvgObject>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getElementsByTagName_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
-				else
-					__ret = global::Android.Runtime.JavaList<global::Com.Callenia.Androidsvg.SVG.SvgObject>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getElementsByTagName", "(Ljava/lang/Class;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
-			} finally {
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getFromAsset' and count(parameter)=2 and parameter[1][@type='android.content.res.AssetManager'] and parameter[2][@type='java.lang.String']]"
-		[Register ("getFromAsset", "(Landroid/content/res/AssetManager;Ljava/lang/String;)Lcom/callenia/androidsvg/SVG;", "")]
-		public unsafe static global::Com.Callenia.Androidsvg.SVG GetFromAsset (global::Android.Content.Res.AssetManager p0, string p1)
-		{
-			// Factory methods are static, so they have no handler name and cannot be overridden
-			// from managed code.
-			const string __id = "getFromAsset.(Landroid/content/res/AssetManager;Ljava/lang/String;)Lcom/callenia/androidsvg/SVG;";
-			// Convert the asset name to a Java string; its local reference is freed in finally.
-			IntPtr native_p1 = JNIEnv.NewString (p1);
-			try {
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue (native_p1);
-
-				if (id_getFromAsset_Landroid_content_res_AssetManager_Ljava_lang_String_ == IntPtr.Zero)
-					id_getFromAsset_Landroid_content_res_AssetManager_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "getFromAsset", "(Landroid/content/res/AssetManager;Ljava/lang/String;)Lcom/callenia/androidsvg/SVG;");
-				// The new SVG comes back as a local reference; TransferLocalRef gives it to the
-				// wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getFromAsset_Landroid_content_res_AssetManager_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p1);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getFromInputStream' and count(parameter)=1 and parameter[1][@type='java.io.InputStream']]"
-		[Register ("getFromInputStream", "(Ljava/io/InputStream;)Lcom/callenia/androidsvg/SVG;", "")]
-		public unsafe static global::Com.Callenia.Androidsvg.SVG GetFromInputStream (global::System.IO.Stream p0)
-		{
-			const string __id = "getFromInputStream.(Ljava/io/InputStream;)Lcom/callenia/androidsvg/SVG;";
-			// Adapt the managed Stream to a Java InputStream so the Java parser reads from it
-			// directly.
-			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-
-				if (id_getFromInputStream_Ljava_io_InputStream_ == IntPtr.Zero)
-					id_getFromInputStream_Ljava_io_InputStream_ = JNIEnv.GetStaticMethodID (class_ref, "getFromInputStream", "(Ljava/io/InputStream;)Lcom/callenia/androidsvg/SVG;");
-				return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getFromInputStream_Ljava_io_InputStream_, __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				// Only the adapter's local reference is freed here; the managed stream itself is
-				// not closed in this method.
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getFromResource' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int']]"
-		[Register ("getFromResource", "(Landroid/content/Context;I)Lcom/callenia/androidsvg/SVG;", "")]
-		public unsafe static global::Com.Callenia.Androidsvg.SVG GetFromResource (global::Android.Content.Context p0, int p1)
-		{
-			const string __id = "getFromResource.(Landroid/content/Context;I)Lcom/callenia/androidsvg/SVG;";
-			// An int resource ID and a Context wrapper need no local references, so the finally
-			// block has nothing to free.
-			try {
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue (p1);
-
-				if (id_getFromResource_Landroid_content_Context_I == IntPtr.Zero)
-					id_getFromResource_Landroid_content_Context_I = JNIEnv.GetStaticMethodID (class_ref, "getFromResource", "(Landroid/content/Context;I)Lcom/callenia/androidsvg/SVG;");
-				return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getFromResource_Landroid_content_Context_I, __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getFromResource' and count(parameter)=2 and parameter[1][@type='android.content.res.Resources'] and parameter[2][@type='int']]"
-		[Register ("getFromResource", "(Landroid/content/res/Resources;I)Lcom/callenia/androidsvg/SVG;", "")]
-		public unsafe static global::Com.Callenia.Androidsvg.SVG GetFromResource (global::Android.Content.Res.Resources p0, int p1)
-		{
-			// This overload takes Resources instead of Context; the JNI signature tells the two
-			// apart.
-			const string __id = "getFromResource.(Landroid/content/res/Resources;I)Lcom/callenia/androidsvg/SVG;";
-			try {
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue (p1);
-
-				if (id_getFromResource_Landroid_content_res_Resources_I == IntPtr.Zero)
-					id_getFromResource_Landroid_content_res_Resources_I = JNIEnv.GetStaticMethodID (class_ref, "getFromResource", "(Landroid/content/res/Resources;I)Lcom/callenia/androidsvg/SVG;");
-				return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getFromResource_Landroid_content_res_Resources_I, __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='getFromString' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("getFromString", "(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG;", "")]
-		public unsafe static global::Com.Callenia.Androidsvg.SVG GetFromString (string p0)
-		{
-			const string __id = "getFromString.(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG;";
-			// Convert the document text to a Java string once; the parse reads that copy.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-
-				if (id_getFromString_Ljava_lang_String_ == IntPtr.Zero)
-					id_getFromString_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "getFromString", "(Ljava/lang/String;)Lcom/callenia/androidsvg/SVG;");
-				return global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getFromString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				// Free the text string even if parsing throws.
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
-
+		/// <summary>
+		/// Delegate for Java calls to a managed override of the DocumentWidth setter. Like the
+		/// other handlers, it is created once and cached.
+		/// </summary>
+		static Delegate cb_setDocumentWidth_F;
 #pragma warning disable 0169
-		static Delegate GetRegisterExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_Handler ()
+		static Delegate GetSetDocumentWidth_FHandler ()
 		{
-			if (cb_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_ == null)
-				cb_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RegisterExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_);
-			return cb_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_;
-		}
-
-		static void n_RegisterExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Wrap the resolver handle Java passes in without taking ownership.
-			global::Com.Callenia.Androidsvg.SVGExternalFileResolver p0 = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVGExternalFileResolver> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.RegisterExternalFileResolver (p0);
+			if (cb_setDocumentWidth_F == null)
+				cb_setDocumentWidth_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, float>) n_SetDocumentWidth_F);
+			return cb_setDocumentWidth_F;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.callenia.androidsvg']/class[@name='SVG']/method[@name='registerExternalFileResolver' and count(parameter)=1 and parameter[1][@type='com.callenia.androidsvg.SVGExternalFileResolver']]"
-		[Register ("registerExternalFileResolver", "(Lcom/callenia/androidsvg/SVGExternalFileResolver;)V", "GetRegisterExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_Handler")]
-		public unsafe virtual void RegisterExternalFileResolver (global::Com.Callenia.Androidsvg.SVGExternalFileResolver p0)
-		{
-			const string __id = "registerExternalFileResolver.(Lcom/callenia/androidsvg/SVGExternalFileResolver;)V";
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+		static IntPtr id_getDocumentWidth;
+		static IntPtr id_setDocumentWidth_F;
 
-				if (id_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_ == IntPtr.Zero)
-					id_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_ = JNIEnv.GetMethodID (class_ref, "registerExternalFileResolver", "(Lcom/callenia/androidsvg/SVGExternalFileResolver;)V");
-
-				// Same exact-type dispatch rule as the other instance methods.
-				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerExternalFileResolver", "(Lcom/callenia/androidsvg/SVGExternalFileResolver;)V"), __args);
-			} finally {
-			}
-		}
-
-#pragma warning disable 0169
-		static Delegate GetRenderToCanvas_Landroid_graphics_Canvas_Handler ()
-		{
-			if (cb_renderToCanvas_Landroid_graphics_Canvas_ == null)
-				cb_renderToCanvas_Landroid_graphics_Canvas_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RenderToCanvas_Landroid_graphics_Canvas_);
-			return cb_renderToCanvas_Landroid_graphics_Canvas_;
-		}
-
-		static void n_RenderToCanvas_Landroid_graphics_Canvas_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Com.Callenia.Androidsvg.SVG __this = global::Java.Lang.Object.GetObject<global::Com.Callenia.Androidsvg.SVG> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Java still owns the canvas handle, so it is wrapped without transfer before it goes
-			// to RenderToCanvas.
-			global::Android.Graphics.Canvas p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Canvas> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.RenderToCanvas (p0);
-		}
-#pragma warning restore 0169
+		static Delegate cb_getFileResolver;
+		static IntPtr id_getFileResolver;
+		static Delegate cb_hasCSSRules;
+		static IntPtr id_hasCSSRules;
+		static Delegate cb_getRenderDPI;
+		static Delegate cb_setRenderDPI_F;
+		static IntPtr id_getRenderDPI;
+		static IntPtr id_setRenderDPI_F;
+		static Delegate cb_getRootElement;
+		static Delegate cb_setRootElement_Lcom_callenia_androidsvg_SVG_Svg_;
+		static IntPtr id_getRootElement;
+		static IntPtr id_setRootElement_Lcom_callenia_androidsvg_SVG_Svg_;
+		static IntPtr id_getVersion;
+		static Delegate cb_getViewList;
+		static IntPtr id_getViewList;
+		static Delegate cb_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_;
+		static IntPtr id_addCSSRules_Lcom_callenia_androidsvg_CSSParser_Ruleset_;
+		static Delegate cb_getElementById_Ljava_lang_String_;
+		static IntPtr id_getElementById_Ljava_lang_String_;
+		static Delegate cb_getElementsByTagName_Ljava_lang_Class_;
+		static IntPtr id_getElementsByTagName_Ljava_lang_Class_;
+		static IntPtr id_getFromAsset_Landroid_content_res_AssetManager_Ljava_lang_String_;
+		static IntPtr id_getFromInputStream_Ljava_io_InputStream_;
+		static IntPtr id_getFromResource_Landroid_content_Context_I;
+		static IntPtr id_getFromResource_Landroid_content_res_Resources_I;
+		static IntPtr id_getFromString_Ljava_lang_String_;
+		static Delegate cb_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_;
+		static IntPtr id_registerExternalFileResolver_Lcom_callenia_androidsvg_SVGExternalFileResolver_;
+		static Delegate cb_renderToCanvas_Landroid_graphics_Canvas_;
+		static IntPtr id_renderToCanvas_Landroid_graphics_Canvas_;
+		static Delegate cb_renderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_;
+		static IntPtr id_renderToCanvas_Landroid_graphics_Canvas_Landroid_graphics_RectF_;
+		static Delegate cb_renderToPicture;
+		static IntPtr id_renderToPicture;
+		static Delegate cb_renderToPicture_II;
+		static IntPtr id_renderToPicture_II;
+		static Delegate cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_;
+		static IntPtr id_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_;
+		static Delegate cb_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_;
+		static IntPtr id_renderViewToCanvas_Ljava_lang_String_Landroid_graphics_Canvas_Landroid_graphics_RectF_;
+		static Delegate cb_renderViewToPicture_Ljava_lang_String_II;
+		static IntPtr id_renderViewToPicture_Ljava_lang_String_II;
+		static Delegate cb_resolveIRI_Ljava_lang_String_;
+		static IntPtr id_resolveIRI_Ljava_lang_String_;
+		static Delegate cb_setDesc_Ljava_lang_String_;
+		static IntPtr id_setDesc_Ljava_lang_String_;
+		static Delegate cb_setDocumentHeight_Ljava_lang_String_;
+		static IntPtr id_setDocumentHeight_Ljava_lang_String_;
+		static Delegate cb_setDocumentViewBox_FFFF;
+		static IntPtr id_setDocumentViewBox_FFFF;
+		static Delegate cb_setDocumentWidth_Ljava_lang_String_;
+		static IntPtr id_setDocumentWidth_Ljava_lang_String_;
+		static Delegate cb_setTitle_Ljava_lang_String_;
+		static IntPtr id_setTitle_Ljava_lang_String_;
 	}
 }
