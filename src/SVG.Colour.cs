@@ -10,8 +10,8 @@ namespace Com.Callenia.Androidsvg {
 			static IntPtr BLACK_jfieldId;
 
 			/// <summary>
-			/// Static field read on the class, not an instance; every get returns a new wrapper for
-			/// the Java object in BLACK.
+			/// Static field read on the class, not an instance; every get reads the field again and
+			/// returns the peer of the Java object in BLACK.
 			/// </summary>
 			[Register ("BLACK")]
 			public static global::Com.Callenia.Androidsvg.SVG.Colour Black {

@@ -12,8 +12,8 @@ namespace Com.Callenia.Androidsvg
 		{
 
 			/// <summary>
-			/// The class reference is resolved once, when the type is initialized, and the invoker
-			/// then uses it for every call.
+			/// The interface's class reference is resolved once, when the type is initialized;
+			/// Validate checks every wrapped handle against it.
 			/// </summary>
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/callenia/androidsvg/SVG$SvgConditional");
 

@@ -9,7 +9,7 @@ namespace Com.Callenia.Androidsvg {
 
 		/// <summary>
 		/// Wrapper for the Java image element; its properties read and write the Java fields
-		/// directly, so every access crosses JNI and nothing is cached on the managed side.
+		/// directly, so every access crosses JNI and no field value is cached on the managed side.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/callenia/androidsvg/SVG$Image", DoNotGenerateAcw=true)]
 		protected internal class Image : global::Com.Callenia.Androidsvg.SVG.SvgPreserveAspectRatioContainer, global::Com.Callenia.Androidsvg.SVG.IHasTransform {

@@ -618,8 +618,8 @@ namespace Com.Callenia.Androidsvg {
 			}
 
 			/// <summary>
-			/// These IDs are declared here, and the partial class can use them to cache field IDs
-			/// for the rest of the mask's fields.
+			/// Field ID caches for the mask's other fields (maskUnitsAreUser, width, x, y); no
+			/// property of this class uses them.
 			/// </summary>
 			static IntPtr maskUnitsAreUser_jfieldId;
 
