@@ -124,7 +124,8 @@ namespace Com.Callenia.Androidsvg
 
             /// <summary>
             /// FindClass caches the global class reference in java_class_handle, so the lookup runs
-            /// only once. The new modifier hides the base class's class_ref.
+            /// only once. It hides the enclosing SVG's class_ref, so lookups in Style resolve against
+            /// SVG$Style.
             /// </summary>
             internal static new IntPtr class_ref
             {
@@ -797,8 +798,8 @@ namespace Com.Callenia.Androidsvg
                 }
 
                 /// <summary>
-                /// These method ID slots are declared, but no ValueOf or Values wrapper in this
-                /// class uses them.
+                /// These method ID slots are used by the ValueOf and Values wrappers in the other
+                /// part of this class.
                 /// </summary>
                 static IntPtr id_valueOf_Ljava_lang_String_;
 
