@@ -150,9 +150,9 @@ namespace Com.Callenia.Androidsvg {
 
 				try {
 
-					// Each level of the hierarchy repeats the subclass check. A TSpan under
-					// construction therefore passes through every base constructor, and the Handle
-					// check at the top of each one stops it from creating the peer again.
+					// Each level of the hierarchy repeats the subclass check. A managed subclass
+					// runs it only in the constructor of its nearest bound class, because the bound
+					// constructors chain to their base's handle constructor, so one peer is made.
 					if (GetType () != typeof (SvgPreserveAspectRatioContainer)) {
 						SetHandle (
 								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
