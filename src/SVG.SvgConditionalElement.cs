@@ -24,9 +24,9 @@ namespace Com.Callenia.Androidsvg {
 			}
 
 			/// <summary>
-			/// Java has no public constructor for this class; GraphicsElement's constructors chain
-			/// here, with the handle of an existing object or with IntPtr.Zero before they create
-			/// their own.
+			/// The binding has no parameterless constructor for this class; GraphicsElement's
+			/// constructors chain here, with the handle of an existing object or with IntPtr.Zero
+			/// before they create their own.
 			/// </summary>
 			protected SvgConditionalElement (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 

@@ -73,7 +73,8 @@ namespace Com.Callenia.Androidsvg {
 					return;
 
 				// The Java string is created before the branch so that both creation paths share
-				// it. Both early returns still pass through the finally block that deletes it.
+				// it. Both paths, the early return included, pass through the finally block that
+				// deletes it.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					// The argument block only needs to live while the synchronous create calls

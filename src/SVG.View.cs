@@ -9,8 +9,8 @@ namespace Com.Callenia.Androidsvg {
 
 
 			/// <summary>
-			/// View exposes no members of its own. The class reference is there so the runtime can
-			/// match and wrap Java SVG$View objects.
+			/// View exposes no fields or methods of its own. The class reference is there so the
+			/// runtime can match and wrap Java SVG$View objects.
 			/// </summary>
 			internal static new IntPtr class_ref {
 				get {
