@@ -109,7 +109,7 @@ namespace com.callenia.androidsvg
 			}
 
 			// User units without a renderer: absolute units at 96 DPI; px, em, ex and percent as given.
-			public virtual float floatValue () => floatValue (96f);
+			public virtual float floatValue () => floatValue (DEFAULT_DPI);
 
 			// Absolute units at the given DPI; px, em, ex and percent as given.
 			public virtual float floatValue (float dpi)
