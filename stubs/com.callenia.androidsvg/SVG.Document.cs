@@ -1,7 +1,7 @@
 // Stand-in for the Java class com.callenia.androidsvg.SVG, its own part: the loaders (getFrom*), the document's
 // state (root element, title, description, CSS rules, render DPI, file resolver) and the members that read or
-// change the document's facts and look elements up. The nested element and value classes are in SVG.Model.cs,
-// rendering is in SVG.Render.cs.
+// change the document's facts and look elements up. The nested element classes are in SVG.Model.cs, the value
+// classes in SVG.Length.cs, SVG.Style.cs and SVG.Path.cs, rendering is in SVG.Render.cs.
 using System;
 using System.Collections.Generic;
 using System.IO;

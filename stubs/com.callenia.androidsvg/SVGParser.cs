@@ -1,6 +1,6 @@
 // Stand-in for the Java class com.callenia.androidsvg.SVGParser (internal to the library): reads SVG XML into the
 // SVG element classes. Follows the SVG 1.1 / Tiny 1.2 rules for the elements and attributes listed in
-// ElementFactories and ProcessAttributes; presentation attributes go into an element's baseStyle, its style
+// ElementFactories and processAttributes; presentation attributes go into an element's baseStyle, its style
 // attribute into its style, <style> rules (CSSParser) into baseStyle over the presentation attributes.
 using System;
 using System.Collections.Generic;
