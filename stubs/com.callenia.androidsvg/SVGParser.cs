@@ -728,29 +728,29 @@ namespace com.callenia.androidsvg
 					return path;
 				bool relative = char.IsLower (command);
 				float offsetX = relative ? currentX : 0, offsetY = relative ? currentY : 0;
-				float?[] a;
+				float?[] args;
 				switch (char.ToUpperInvariant (command)) {
 				case 'M':
-					if ((a = scanner.nextFloats (2)) == null) return path;
-					currentX = startX = controlX = a[0].Value + offsetX;
-					currentY = startY = controlY = a[1].Value + offsetY;
+					if ((args = scanner.nextFloats (2)) == null) return path;
+					currentX = startX = controlX = args[0].Value + offsetX;
+					currentY = startY = controlY = args[1].Value + offsetY;
 					path.moveTo (currentX, currentY);
 					break;
 				case 'L':
-					if ((a = scanner.nextFloats (2)) == null) return path;
-					currentX = controlX = a[0].Value + offsetX;
-					currentY = controlY = a[1].Value + offsetY;
+					if ((args = scanner.nextFloats (2)) == null) return path;
+					currentX = controlX = args[0].Value + offsetX;
+					currentY = controlY = args[1].Value + offsetY;
 					path.lineTo (currentX, currentY);
 					break;
 				case 'H':
-					if ((a = scanner.nextFloats (1)) == null) return path;
-					currentX = controlX = a[0].Value + offsetX;
+					if ((args = scanner.nextFloats (1)) == null) return path;
+					currentX = controlX = args[0].Value + offsetX;
 					controlY = currentY;
 					path.lineTo (currentX, currentY);
 					break;
 				case 'V':
-					if ((a = scanner.nextFloats (1)) == null) return path;
-					currentY = controlY = a[0].Value + offsetY;
+					if ((args = scanner.nextFloats (1)) == null) return path;
+					currentY = controlY = args[0].Value + offsetY;
 					controlX = currentX;
 					path.lineTo (currentX, currentY);
 					break;
@@ -758,38 +758,38 @@ namespace com.callenia.androidsvg
 				case 'S': {
 					float x1, y1;
 					if (char.ToUpperInvariant (command) == 'C') {
-						if ((a = scanner.nextFloats (6)) == null) return path;
-						x1 = a[0].Value + offsetX;
-						y1 = a[1].Value + offsetY;
-						a = new[] { a[2], a[3], a[4], a[5] };
+						if ((args = scanner.nextFloats (6)) == null) return path;
+						x1 = args[0].Value + offsetX;
+						y1 = args[1].Value + offsetY;
+						args = new[] { args[2], args[3], args[4], args[5] };
 					} else {
-						if ((a = scanner.nextFloats (4)) == null) return path;
+						if ((args = scanner.nextFloats (4)) == null) return path;
 						bool smooth = "CcSs".IndexOf (previous) >= 0;
 						x1 = smooth ? 2 * currentX - controlX : currentX;
 						y1 = smooth ? 2 * currentY - controlY : currentY;
 					}
-					controlX = a[0].Value + offsetX;
-					controlY = a[1].Value + offsetY;
-					currentX = a[2].Value + offsetX;
-					currentY = a[3].Value + offsetY;
+					controlX = args[0].Value + offsetX;
+					controlY = args[1].Value + offsetY;
+					currentX = args[2].Value + offsetX;
+					currentY = args[3].Value + offsetY;
 					path.cubicTo (x1, y1, controlX, controlY, currentX, currentY);
 					break;
 				}
 				case 'Q':
 				case 'T':
 					if (char.ToUpperInvariant (command) == 'Q') {
-						if ((a = scanner.nextFloats (4)) == null) return path;
-						controlX = a[0].Value + offsetX;
-						controlY = a[1].Value + offsetY;
-						a = new[] { a[2], a[3] };
+						if ((args = scanner.nextFloats (4)) == null) return path;
+						controlX = args[0].Value + offsetX;
+						controlY = args[1].Value + offsetY;
+						args = new[] { args[2], args[3] };
 					} else {
-						if ((a = scanner.nextFloats (2)) == null) return path;
+						if ((args = scanner.nextFloats (2)) == null) return path;
 						bool smooth = "QqTt".IndexOf (previous) >= 0;
 						controlX = smooth ? 2 * currentX - controlX : currentX;
 						controlY = smooth ? 2 * currentY - controlY : currentY;
 					}
-					currentX = a[0].Value + offsetX;
-					currentY = a[1].Value + offsetY;
+					currentX = args[0].Value + offsetX;
+					currentY = args[1].Value + offsetY;
 					path.quadTo (controlX, controlY, currentX, currentY);
 					break;
 				case 'A': {
