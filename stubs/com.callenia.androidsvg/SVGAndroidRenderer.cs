@@ -211,7 +211,7 @@ namespace com.callenia.androidsvg
 					updateStyleForElement (container);
 					if (display ()) {
 						SVG.Box parent = getCurrentViewPortInUserUnits ();
-						Func<SVG.Length, SVG.Length, float, float> size = (a, b, whole) => a != null ? a.floatValue (this, whole) : b != null ? b.floatValue (this, whole) : whole;
+						Func<SVG.Length, SVG.Length, float, float> size = (useLength, ownLength, whole) => useLength != null ? useLength.floatValue (this, whole) : ownLength != null ? ownLength.floatValue (this, whole) : whole;
 						SVG.Length ownWidth = (target as SVG.Svg)?.width, ownHeight = (target as SVG.Svg)?.height;
 						var viewPort = new SVG.Box ((target as SVG.Svg)?.x?.floatValueX (this) ?? 0, (target as SVG.Svg)?.y?.floatValueY (this) ?? 0, size (obj.width, ownWidth, parent.width), size (obj.height, ownHeight, parent.height));
 						renderViewport (container, viewPort, container.viewBox, container.preserveAspectRatio);
