@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AndroidSVG.Tests
 {
-	// Jobs A (load), B (facts), C (resize and refit) and E (file resolver), and the tree lookups, through the
+	// Loading, the document's facts, resizing and refitting, the file resolver and the tree lookups, through the
 	// binding's calls.
 	public class LoadingTests
 	{

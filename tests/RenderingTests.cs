@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AndroidSVG.Tests
 {
-	// Jobs D (render) and H (the renderer, subclassed) through the binding's calls, and the rendering rules.
+	// Rendering and the renderer (subclassed) through the binding's calls, and the rendering rules.
 	public class RenderingTests
 	{
 		const string Issue = "<svg width='100' height='50' viewBox='0 0 200 100'><rect x='20' y='10' width='60' height='40' fill='red' stroke='blue' stroke-width='4'/><text x='10' y='90'>Hi</text></svg>";

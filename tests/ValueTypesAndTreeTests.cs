@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AndroidSVG.Tests
 {
-	// Jobs F (value types) and G (the document tree), through the binding's public and protected calls.
+	// The value types and the document tree, through the binding's public and protected calls.
 	public class ValueTypesAndTreeTests
 	{
 		class PlainStyle : SVG.Style { }
