@@ -9,7 +9,7 @@ namespace AndroidSVG.Tests
 	// Rendering and the renderer (subclassed) through the binding's calls, and the rendering rules.
 	public class RenderingTests
 	{
-		const string Issue = "<svg width='100' height='50' viewBox='0 0 200 100'><rect x='20' y='10' width='60' height='40' fill='red' stroke='blue' stroke-width='4'/><text x='10' y='90'>Hi</text></svg>";
+		const string RedBoxAndGreeting = "<svg width='100' height='50' viewBox='0 0 200 100'><rect x='20' y='10' width='60' height='40' fill='red' stroke='blue' stroke-width='4'/><text x='10' y='90'>Hi</text></svg>";
 
 		static string[] Render (string svg)
 		{
@@ -28,19 +28,19 @@ namespace AndroidSVG.Tests
 		[Fact]
 		public void RendersDocumentOntoCanvasAndPicture ()
 		{
-			string[] record = Render (Issue);
+			string[] record = Render (RedBoxAndGreeting);
 			Assert.Equal (3, record.Length);
 			Assert.Equal ("drawPath M10,5 L40,5 L40,25 L10,25 Z fill #FF0000 alpha=255", record[0]);
 			Assert.Equal ("drawPath M10,5 L40,5 L40,25 L10,25 Z stroke #0000FF alpha=255 width=2", record[1]);
 			Assert.StartsWith ("drawText \"Hi\" at 5,45 fill #000000 alpha=255 size=", record[2]);
 
-			Picture picture = SVG.GetFromString (Issue).RenderToPicture (200, 100);
+			Picture picture = SVG.GetFromString (RedBoxAndGreeting).RenderToPicture (200, 100);
 			Assert.Equal ((200, 100), (picture.Width, picture.Height));
 			string[] replayed = Replay (picture);
 			Assert.Equal ("drawPath M20,10 L80,10 L80,50 L20,50 Z fill #FF0000 alpha=255", replayed[0]);
 			Assert.Equal ("drawPath M20,10 L80,10 L80,50 L20,50 Z stroke #0000FF alpha=255 width=4", replayed[1]);
 			Assert.StartsWith ("drawText \"Hi\" at 10,90 fill #000000 alpha=255 size=", replayed[2]);
-			Picture documentSized = SVG.GetFromString (Issue).RenderToPicture ();
+			Picture documentSized = SVG.GetFromString (RedBoxAndGreeting).RenderToPicture ();
 			Assert.Equal ((100, 50), (documentSized.Width, documentSized.Height));
 			documentSized = SVG.GetFromString ("<svg width='10.5' height='10.5' viewBox='0 0 21 21'><rect width='21' height='21'/></svg>").RenderToPicture ();
 			Assert.Equal ((11, 11), (documentSized.Width, documentSized.Height));
