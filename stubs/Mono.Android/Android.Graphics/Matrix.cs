@@ -16,7 +16,7 @@ namespace Android.Graphics
 		public Matrix () { Reset (); }
 		public Matrix (Matrix src) { Set (src); }
 
-		public bool IsIdentity => v[0] == 1 && v[1] == 0 && v[2] == 0 && v[3] == 0 && v[4] == 1 && v[5] == 0 && v[6] == 0 && v[7] == 0 && v[8] == 1;
+		public bool IsIdentity => v[MscaleX] == 1 && v[MskewX] == 0 && v[MtransX] == 0 && v[MskewY] == 0 && v[MscaleY] == 1 && v[MtransY] == 0 && v[Mpersp0] == 0 && v[Mpersp1] == 0 && v[Mpersp2] == 1;
 
 		public void Reset () => Load (1, 0, 0, 0, 1, 0);
 
@@ -66,11 +66,11 @@ namespace Android.Graphics
 		{
 			for (int i = 0; i + 1 < src.Length; i += 2) {
 				float x = src[i], y = src[i + 1];
-				float w = v[6] * x + v[7] * y + v[8];
+				float w = v[Mpersp0] * x + v[Mpersp1] * y + v[Mpersp2];
 				if (w == 0)
 					w = 1;
-				dst[i] = (v[0] * x + v[1] * y + v[2]) / w;
-				dst[i + 1] = (v[3] * x + v[4] * y + v[5]) / w;
+				dst[i] = (v[MscaleX] * x + v[MskewX] * y + v[MtransX]) / w;
+				dst[i + 1] = (v[MskewY] * x + v[MscaleY] * y + v[MtransY]) / w;
 			}
 		}
 
@@ -79,8 +79,8 @@ namespace Android.Graphics
 		{
 			for (int i = 0; i + 1 < vecs.Length; i += 2) {
 				float x = vecs[i], y = vecs[i + 1];
-				vecs[i] = v[0] * x + v[1] * y;
-				vecs[i + 1] = v[3] * x + v[4] * y;
+				vecs[i] = v[MscaleX] * x + v[MskewX] * y;
+				vecs[i + 1] = v[MskewY] * x + v[MscaleY] * y;
 			}
 		}
 
@@ -91,11 +91,11 @@ namespace Android.Graphics
 			MapPoints (pts);
 			rect.Set (Math.Min (Math.Min (pts[0], pts[2]), Math.Min (pts[4], pts[6])), Math.Min (Math.Min (pts[1], pts[3]), Math.Min (pts[5], pts[7])),
 				Math.Max (Math.Max (pts[0], pts[2]), Math.Max (pts[4], pts[6])), Math.Max (Math.Max (pts[1], pts[3]), Math.Max (pts[5], pts[7])));
-			return (v[1] == 0 && v[3] == 0) || (v[0] == 0 && v[4] == 0);
+			return (v[MskewX] == 0 && v[MskewY] == 0) || (v[MscaleX] == 0 && v[MscaleY] == 0);
 		}
 
 		// The mean scale of the matrix applied to a radius (the square root of the area scale).
-		public float MapRadius (float radius) => radius * (float) Math.Sqrt (Math.Abs (v[0] * v[4] - v[1] * v[3]));
+		public float MapRadius (float radius) => radius * (float) Math.Sqrt (Math.Abs (v[MscaleX] * v[MscaleY] - v[MskewX] * v[MskewY]));
 
 		public bool Invert (Matrix inverse)
 		{
