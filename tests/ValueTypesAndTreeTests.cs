@@ -111,19 +111,19 @@ namespace AndroidSVG.Tests
 		class Tree : SVG
 		{
 			class Root : Svg { }
-			class G : Group { }
-			class R : Rect { }
-			class C : Circle { }
+			class GroupElement : Group { }
+			class RectElement : Rect { }
+			class CircleElement : Circle { }
 			class Span : TSpan { }
-			class T : Text { }
+			class TextElement : Text { }
 
 			public void BuildAndCheck ()
 			{
 				var root = new Root { Width = new Length (10, Unit.Cm), Height = new Length (50, Unit.Mm) };
 				RootElement = root;
-				var group = new G { Id = "g1" };
-				var rect = new R { X = new Length (1), Y = new Length (2, Unit.Pt), Width = new Length (30), Height = new Length (40, Unit.Percent) };
-				var circle = new C { Cx = new Length (5), Cy = new Length (6), R = new Length (1, Unit.In) };
+				var group = new GroupElement { Id = "g1" };
+				var rect = new RectElement { X = new Length (1), Y = new Length (2, Unit.Pt), Width = new Length (30), Height = new Length (40, Unit.Percent) };
+				var circle = new CircleElement { Cx = new Length (5), Cy = new Length (6), R = new Length (1, Unit.In) };
 				var style = new PlainStyle { StrokeWidth = new Length (2, Unit.Mm), Fill = new Colour (0xff0000), SpecifiedFlags = SpecifiedFill };
 				rect.Style = style;
 				root.AddChild (group);
@@ -137,7 +137,7 @@ namespace AndroidSVG.Tests
 				var children = ((Group) root.Children [0]).Children;
 				Assert.Equal (2, children.Count);
 				Assert.Same (rect, children [0]);
-				Assert.IsType<C> (children [1]);
+				Assert.IsType<CircleElement> (children [1]);
 				Assert.Same (group, rect.Parent);
 				Assert.Equal (2f * 96 / 72, rect.Y.FloatValue (), 3);
 				Assert.Equal (96f, circle.R.FloatValue (), 3);
@@ -158,7 +158,7 @@ namespace AndroidSVG.Tests
 				Assert.Equal ("ext", group.RequiredExtensions);
 				Assert.Same (CurrentColor.Instance, CurrentColor.Instance);
 
-				var text = new T ();
+				var text = new TextElement ();
 				var span = new Span ();
 				var words = new TextSequence ("Hi");
 				text.AddChild (span);
